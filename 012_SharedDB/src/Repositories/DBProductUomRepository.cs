@@ -1,0 +1,12 @@
+using Shared.Common.Entities;
+using Shared.Data.DbContexts;
+using Shared.DB.Interfaces;
+
+namespace Shared.DB.Repositories;
+
+/// <summary>
+/// Adds nothing to the base repository; all behaviour comes from the base.
+/// </summary>
+public class DBProductUomRepository(AppDbContext dbContext) : DBBaseEntityRepository<ProductUom>(dbContext),
+    IProductUomRepository
+{ }
