@@ -28,6 +28,13 @@ public record EntityCreatedEvent<TEntity, TId> : EntityChangedEvent<TEntity, TId
     }
 }
 
+public record EntityUpdatedEvent<TEntity, TId> : EntityChangedEvent<TEntity, TId> where TEntity : BaseEntity
+{
+    public EntityUpdatedEvent(TId entityId) : base(entityId, EntityEventType.Updated)
+    {
+    }
+}
+
 public record EntityDeletedEvent<TEntity, TId> : EntityChangedEvent<TEntity, TId> where TEntity : BaseEntity
 {
     public EntityDeletedEvent(TId entityId) : base(entityId, EntityEventType.Deleted)

@@ -12,6 +12,7 @@ using Shared.Common.ValueObjects;
 using Shared.Data.DbContexts;
 using Shared.DB.Interfaces;
 using Shared.DB.Util;
+using StockMovement = Shared.Common.Models.StockMovement;
 
 namespace Shared.DB.Repositories
 {

@@ -1,6 +1,5 @@
 using Microsoft.EntityFrameworkCore;
 using Shared.Common;
-using Shared.Common.DTOs;
 using Shared.Common.Entities;
 using Shared.Common.Filters;
 using Shared.DB.Interfaces;

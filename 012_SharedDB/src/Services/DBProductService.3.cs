@@ -1,18 +1,12 @@
-using Shared.Authorization.Constants;
 using Shared.Common.Entities;
 using Shared.DB.Services;
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
-using Data.Context;
-using Shared.Common.DTOs.Filters;
-using Shared.Common.DTOs.Products;
-using Shared.Common.DTOs.Pack;
 using Shared.DB.Repositories;
 using Shared.Interfaces;
 using Shared.Common;
-using Shared.Common.DTOs.Egg;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Storage;
 

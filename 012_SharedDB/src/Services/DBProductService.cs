@@ -16,6 +16,17 @@ namespace Shared.DB.Services
 {
     public partial class DBProductService : DBBaseEntityService<Product>, IProductService
     {
+        private readonly IBOMRepository _bomRepository;
+        private readonly IBOMLineRepository _bomLineRepository;
+        private readonly IPackSpecProductRepository _packSpecProductRepository;
+        private readonly IProductRepository _productRepository;
+        private readonly IProductEggSizeMappingRepository _productEggSizeMappingRepository;
+        private readonly IProductHandlingUnitTypeMappingRepository _productHandlingUnitTypeMappingRepository;
+        private readonly IProductPackagingRepository _productPackagingRepository;
+        private readonly IProductPackagingLineRepository _productPackagingLineRepository;
+        private readonly IProductSupplierRepository _productSupplierRepository;
+        private readonly IProductUomRepository _productUomRepository;
+
         public DBProductService(AppDbContext dbContext,
                                   IBOMRepository bomRepository,
                                   IBOMLineRepository bomLineRepository,
@@ -42,87 +53,24 @@ namespace Shared.DB.Services
             _productUomRepository = productUomRepository;
         }
 
-        public async Task<Product> FindByReferenceAsync(string reference, string[]? includes = null)
-        {
-            return await _productRepository.FindByReferenceAsync(reference, includes);
-        }
-
-        public async Task<Product> FindByBarcodeAsync(string barcode, string[]? includes = null)
-        {
-            return await _productRepository.FindByBarcodeAsync(barcode, includes);
-        }
-
-        public async Task<Product> FindBySupplierReferenceAsync(Guid supplierId, string reference, string[]? includes = null)
-        {
-            return await _productRepository.FindBySupplierReferenceAsync(supplierId, reference, includes);
-        }
-
-        public async Task<Product> FindBySupplierGTINAsync(Guid supplierId, string gtin, string[]? includes = null)
-        {
-            return await _productRepository.FindBySupplierGTINAsync(supplierId, gtin, includes);
-        }
-
-        public async Task<Product> FindByPackagingGTINAsync(string gtin, string[]? includes = null)
-        {
-            return await _productRepository.FindByPackagingGTINAsync(gtin, includes);
-        }
-
         public async Task<List<Product>> GetOfTypeAsync(Guid productTypeId, string[]? includes = null)
         {
             return await _productRepository.GetOfTypeAsync(productTypeId, includes);
         }
 
-        public async Task<List<Product>> GetAllAsync(ProductFilter? filter = null, string[]? includes = null)
+        /// <summary>
+        /// The raw-egg product of an egg production system that carries the given defect (for
+        /// example the dirty eggs of a barn), or null when there is none.
+        /// </summary>
+        public async Task<Product?> FindRawEggProductWithDefectAsync(Guid eggProductionSystemId, Guid eggDefectId, string[]? includes = null)
         {
-            return await _productRepository.GetAllAsync(filter, includes);
-        }
-
-        public async Task<PaginatedResult<Product>> GetPaginatedAsync(int pageNumber, int pageSize, string? search = null, ProductFilter? filter = null, string[]? includes = null)
-        {
-            // Example: 45 items with pageSize 10 gives Ceiling(4.5) = 5 pages. A pageSize of 0
-            // makes the decimal division throw DivideByZeroException.
-            var totalItemCount = await _repository.GetCountAsync(search);
-            var totalPages = (int)Math.Ceiling((decimal)totalItemCount / (decimal)pageSize);
-
-            // With no items the result still reports one page, so CurrentPage is never 0.
-            if (totalPages <= 0)
+            var rawEggProducts = await _productRepository.GetAllAsync(new ProductFilter
             {
-                totalPages = 1;
-            }
-            // A pageNumber of -1 asks for the last page. Any other number is clamped into the
-            // range 1 to totalPages.
-            if (pageNumber == -1)
-            {
-                pageNumber = totalPages;
-            }
+                ProductTypeIds = [ProductType.RawEggId],
+                EggProductionSystemIds = [eggProductionSystemId]
+            }, PrepareIncludes(includes));
 
-            pageNumber = Math.Min(pageNumber, totalPages);
-
-            if (pageNumber < 1)
-            {
-                pageNumber = 1;
-            }
-
-            var items = new List<Product>();
-            // A repository failure is written to the console and returns an empty Items list.
-            // TotalPages and TotalItems are still reported as counted.
-            try
-            {
-                items = await _productRepository.GetPaginatedAsync(pageNumber, pageSize, search, filter, includes);
-            }
-            catch (Exception ex)
-            {
-                Console.WriteLine(ex);
-            }
-
-            return new PaginatedResult<Product>
-            {
-                Items = items,
-                TotalPages = totalPages,
-                CurrentPage = pageNumber,
-                PageSize = pageSize,
-                TotalItems = totalItemCount
-            };
+            return rawEggProducts.FirstOrDefault(p => p.EggDefectId == eggDefectId);
         }
 
         // --- Add (post-save event) ---
@@ -547,12 +495,14 @@ namespace Shared.DB.Services
 
             // A stored mapping is deleted only when its (HandlingUnitTypeId, Quantity) pair is
             // absent from the request and its Id is absent too.
-            var recordsToDelete = await _productHandlingUnitTypeMappingRepository.GetQueryable()
+            // The pair test runs in memory: a list of anonymous pairs cannot be translated to SQL.
+            var recordsToDelete = (await _productHandlingUnitTypeMappingRepository.GetQueryable()
                 .Where(phutm => phutm.ProductId == product.Id &&
                               phutm.Id.HasValue &&
-                              !recordFields.Contains(new { phutm.HandlingUnitTypeId, phutm.Quantity }) &&
                               !existingRecords.Contains(phutm.Id.Value))
-                .ToListAsync();
+                .ToListAsync())
+                .Where(phutm => !recordFields.Contains(new { phutm.HandlingUnitTypeId, phutm.Quantity }))
+                .ToList();
 
             foreach (var productHandlingUnitTypeMapping in recordsToDelete)
             {
@@ -688,12 +638,15 @@ namespace Shared.DB.Services
                 .ToList();
 
             var existingRecords = recordsToSync.Where(pp => pp.Id.HasValue).Select(pp => pp.Id!.Value).ToList();
-            var recordsToDelete = await _productPackagingRepository.GetQueryable()
+            // The barcode test runs in memory: a list of anonymous values cannot be translated to
+            // SQL. A stored packaging without a barcode matches none of them.
+            var recordsToDelete = (await _productPackagingRepository.GetQueryable()
                 .Where(pp => pp.ProductId == product.Id &&
                               pp.Id.HasValue &&
-                              !recordBarCodes.Contains(new { GTIN = pp.Barcode.ToLower() }) &&
                               !existingRecords.Contains(pp.Id.Value))
-                .ToListAsync();
+                .ToListAsync())
+                .Where(pp => !recordBarCodes.Contains(new { GTIN = pp.Barcode?.ToLower() }))
+                .ToList();
 
             foreach (var productPackaging in recordsToDelete)
             {

@@ -1,6 +1,7 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using PolyType;
 using Shared.Common.Entities;
+using Shared.Common.ValueObjects;
 using Shared.Interfaces;
 using System.Diagnostics.CodeAnalysis;
 
@@ -9,7 +10,13 @@ namespace Shared.Common;
 /// <summary>
 /// Manages the explicit list of types to generate in Sidewalk (and all consumers).
 /// </summary>
-[GenerateShape<IApiHub>]
-[GenerateShape<List<TerminalState>>]
-[GenerateShape<List<TerminalTemplate>>]
+[GenerateShapeFor<IApiHub>(IncludeMethods = MethodShapeFlags.PublicInstance)]
+[GenerateShapeFor<List<TerminalState>>]
+[GenerateShapeFor<List<TerminalTemplate>>]
+[GenerateShapeFor<string[]>]
+[GenerateShapeFor<List<Employee>>]
+[GenerateShapeFor<DateTime>]
+[GenerateShapeFor<bool>]
+[GenerateShapeFor<List<OrderCriterion<EggSize>>>]
+[GenerateShapeFor<Guid>]
 public partial class PolyTypeContext;

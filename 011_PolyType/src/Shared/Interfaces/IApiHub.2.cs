@@ -44,13 +44,13 @@ public partial interface IApiHub
     #region EggGrade
 
     /// <summary>
-    /// Same optional includes and includeDeleted as above.
+    /// Same optional includes as above; includeInactive asks for deleted grades as well.
     /// </summary>
-    public Task<List<EggGrade>> EggGrade_GetAllAsync(string[]? includes = null, bool includeDeleted = false);
+    public Task<List<EggGrade>> EggGrade_GetAllAsync(string[]? includes = null, bool includeInactive = false);
 
     #endregion
 
     #region EggProductionSystem
-    public Task<List<EggProductionSystem>> EggProductionSystem_GetAllAsync(string[]? includes = null, bool includeDeleted = false);
+    public Task<List<EggProductionSystem>> EggProductionSystem_GetAllAsync(string[]? includes = null, bool includeInactive = false);
     #endregion
 }

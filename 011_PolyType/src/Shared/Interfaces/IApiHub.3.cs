@@ -5,13 +5,6 @@ using Shared.Common.Entities;
 using Shared.Common.ValueObjects;
 using PolyType;
 
-[assembly: GenerateShapeFor<string[]>]
-[assembly: GenerateShapeFor<List<Employee>>]
-[assembly: GenerateShapeFor<DateTime>]
-[assembly: GenerateShapeFor<bool>]
-[assembly: GenerateShapeFor<List<OrderCriterion<EggSize>>>]
-[assembly: GenerateShapeFor<Guid>]
-
 namespace Shared.Interfaces;
 
 /// <summary>
@@ -67,23 +60,23 @@ public partial interface IApiHub
     /// <summary>
     /// Retrieves employees that have been created or updated since the specified date asynchronously.
     /// </summary>
-    /// <param name="dateTime">The date to filter employees by creation or update time.</param>
+    /// <param name="lastUpdatedAt">The date to filter employees by creation or update time.</param>
     /// <param name="includes">Optional array of related entities to include in the results.</param>
-    /// <param name="includeDeleted">Whether to include soft-deleted employees. Defaults to false.</param>
+    /// <param name="includeInactive">Whether to include soft-deleted employees. Defaults to false.</param>
     /// <returns>A task representing the asynchronous operation, with a list of employees.</returns>
     Task<List<Employee>> Employee_GetUpdatedSinceAsync(
-        DateTime dateTime,
+        DateTime lastUpdatedAt,
         string[]? includes = null,
-        bool includeDeleted = false);
+        bool includeInactive = false);
 
     /// <summary>
     /// Retrieves all employees asynchronously.
     /// </summary>
     /// <param name="includes">Optional array of related entities to include in the results.</param>
-    /// <param name="includeDeleted">Whether to include soft-deleted employees. Defaults to false.</param>
+    /// <param name="includeInactive">Whether to include soft-deleted employees. Defaults to false.</param>
     /// <returns>A task representing the asynchronous operation, with a list of all employees.</returns>
     Task<List<Employee>> Employee_GetAllAsync(
         string[]? includes = null,
-        bool includeDeleted = false);
+        bool includeInactive = false);
     #endregion
 }

@@ -1,9 +1,6 @@
 using Shared.Common.Entities;
-using Terminal = Shared.Common.Entities.TerminalState;
 
 namespace Shared.Interfaces;
-
-using TemplateTerminal = TerminalTemplate;
 
 /// <summary>
 /// A main API hub.
@@ -17,14 +14,14 @@ public partial interface IApiHub
     /// </summary>
     /// <param name="id">Valid GUID.</param>
     /// <param name="includes">Relational tables to include.</param>
-    Task<Terminal?> TerminalState_FindByIdAsync(Guid id, string[]? includes = null);
+    Task<TerminalState?> TerminalState_FindByIdAsync(Guid id, string[]? includes = null);
     
     /// <summary>
     /// Fetch all <see cref="TerminalState"/>s.
     /// </summary>
     /// <param name="includes">Relational tables to include.</param>
     /// <param name="includeDeleted">Include soft-deleted records.</param>
-    Task<List<Terminal>> TerminalState_GetAllAsync(string[]? includes = null, bool includeDeleted = false);
+    Task<List<TerminalState>> TerminalState_GetAllAsync(string[]? includes = null, bool includeDeleted = false);
     
     /// <summary>
     /// Fetch all <see cref="TerminalState"/>s created or modified in one place since some datetime.
@@ -32,19 +29,19 @@ public partial interface IApiHub
     /// <param name="dateTime">Point in time since which changes are fetched.</param>
     /// <param name="includes">Relational tables to include.</param>
     /// <param name="includeDeleted">Include soft-deleted records.</param>
-    Task<List<Terminal>> TerminalState_GetUpdatedSinceAsync(DateTime dateTime, string[]? includes = null, bool includeDeleted = false);
+    Task<List<TerminalState>> TerminalState_GetUpdatedSinceAsync(DateTime dateTime, string[]? includes = null, bool includeDeleted = false);
     
     /// <summary>
     /// Create a new <see cref="TerminalState"/> from a given instance.
     /// </summary>
     /// <param name="terminalState"></param>
-    Task<Guid> TerminalState_AddAsync(Terminal terminalState);
+    Task<Guid> TerminalState_AddAsync(TerminalState terminalState);
     
     /// <summary>
     /// Update an existing <see cref="TerminalState"/>.
     /// </summary>
     /// <param name="terminalState"></param>
-    Task<Guid> TerminalState_UpdateAsync(Terminal terminalState);
+    Task<Guid> TerminalState_UpdateAsync(TerminalState terminalState);
     
     #endregion
     
@@ -54,8 +51,8 @@ public partial interface IApiHub
     /// Fetch all <see cref="TerminalTemplate"/>s.
     /// </summary>
     /// <param name="includes">Relational tables to include.</param>
-    /// <param name="includeDeleted">Include soft-deleted records.</param>
-    Task<List<TemplateTerminal>> TerminalTemplate_GetAllAsync(string[]? includes = null, bool includeDeleted = false);
+    /// <param name="includeInactive">Include soft-deleted records.</param>
+    Task<List<TerminalTemplate>> TerminalTemplate_GetAllAsync(string[]? includes = null, bool includeInactive = false);
     
     #endregion
 }

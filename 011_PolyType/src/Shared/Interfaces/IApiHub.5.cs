@@ -12,7 +12,7 @@ namespace Shared.Interfaces;
 /// Contract shared by client and server, so changing a signature means changing both sides
 /// together.
 /// </summary>
-public interface IApiHub
+public partial interface IApiHub
 {
     Task<PaginatedResult<Shared.Common.Entities.Customer>> Customer_GetPaginatedAsync(int pageNumber, int pageSize, string searchTerm, CustomerFilter filter, string[] exclude);
 

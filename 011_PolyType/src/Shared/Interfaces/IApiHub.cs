@@ -6,7 +6,7 @@ namespace Shared.Interfaces
 	/// Unified API hub interface combining all entity managers and their CQI types.
 	/// Provides simplified access to all domain operations without needing to navigate nested interfaces.
 	/// </summary>
-	public interface IApiHub
+	public partial interface IApiHub
 	{
 		// ===========================================
 		// DocumentLine Operations

@@ -1,3 +1,5 @@
+using System.ComponentModel.DataAnnotations.Schema;
+using System.Diagnostics.CodeAnalysis;
 using Shared.Common.Entities.Helpers;
 using Shared.Common.Enums;
 using Shared.Common.ValueObjects;
@@ -9,6 +11,14 @@ namespace Shared.Common.Entities;
 /// </summary>
 public class Carrier : BaseDbEntity
 {
+    /// <summary>
+    /// Lets generic code create an empty carrier (<c>new()</c>); the caller then fills it.
+    /// </summary>
+    [SetsRequiredMembers]
+    public Carrier()
+    {
+    }
+
     /// <summary>
     /// Client assigned code.
     /// </summary>
@@ -57,5 +67,6 @@ public class Carrier : BaseDbEntity
     /// can write it out but never assign it when reading.
     /// </summary>
     [EntityActionComputedProperty]
+    [NotMapped]
     public required CarrierType CarrierType { get; init; }
 }

@@ -6,19 +6,23 @@ namespace Shared.Common.Entities
 	/// <summary>
 	/// Represents a status definition for document lifecycle management.
 	/// </summary>
-	/// <param name="Id">Gets or sets the unique identifier for this document status.</param>
-	/// <param name="Name">Gets or sets the name of the status (e.g., "Draft", "Approved").</param>
-	/// <param name="Description">Gets or sets the detailed description of what this status represents.</param>
-	/// <param name="DocumentTypeDocumentStatusMappings">Gets or sets the collection of document type to status mappings that use this status.</param>
-	/// <param name="Metadata">Gets or sets additional metadata for this status.</param>
 	[GenerateShape]
-	public partial record DocumentStatus(
-		Guid Id,
-		[Required] string Name,
-		string Description,
-		ICollection<DocumentTypeDocumentStatusMapping> DocumentTypeDocumentStatusMappings,
-		Meta Metadata)
-		: DomainEntity(Id, Metadata)
+	public partial class DocumentStatus : BaseDbEntity
 	{
+		/// <summary>
+		/// Gets or sets the code of the status (e.g. "open", "in_progress", "in_transit").
+		/// </summary>
+		[Required]
+		public string Code { get; set; } = null!;
+
+		/// <summary>
+		/// Gets or sets the detailed description of what this status represents.
+		/// </summary>
+		public string? Description { get; set; }
+
+		/// <summary>
+		/// Gets or sets the collection of document type to status mappings that use this status.
+		/// </summary>
+		public List<DocumentTypeDocumentStatusMapping>? DocumentTypeDocumentStatusMappings { get; set; }
 	}
 }

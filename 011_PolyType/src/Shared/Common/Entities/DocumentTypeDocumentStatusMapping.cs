@@ -3,21 +3,46 @@ using PolyType;
 namespace Shared.Common.Entities
 {
 	/// <summary>
-	/// Represents a mapping between a document type and a document status.
+	/// Represents a mapping between a document type and a document status, with what a document of
+	/// that type does to stock while in that status.
 	/// </summary>
-	/// <param name="Id">Gets or sets the unique identifier for this document type-status mapping.</param>
-	/// <param name="DocumentType">Gets or sets the document type in this mapping.</param>
-	/// <param name="DocumentStatus">Gets or sets the document status in this mapping.</param>
-	/// <param name="MappingType">Gets or sets the type classification for this mapping.</param>
-	/// <param name="Metadata">Gets or sets additional metadata for this mapping.</param>
 	[GenerateShape]
-	public partial record DocumentTypeDocumentStatusMapping(
-		Guid Id,
-		DocumentType DocumentType,
-		DocumentStatus? DocumentStatus,
-		ushort MappingType,
-		Meta Metadata)
-		: DomainEntity(Id, Metadata)
+	public partial class DocumentTypeDocumentStatusMapping : BaseDbEntity
 	{
+		public Guid? DocumentTypeId { get; set; }
+		public Guid? DocumentStatusId { get; set; }
+
+		/// <summary>
+		/// The allocations move stock into their destination location.
+		/// </summary>
+		public bool MovesStockIn { get; set; }
+
+		/// <summary>
+		/// The allocations move stock out of their origin location.
+		/// </summary>
+		public bool MovesStockOut { get; set; }
+
+		/// <summary>
+		/// The lines count as incoming (ordered, not yet received).
+		/// </summary>
+		public bool MovesIncoming { get; set; }
+
+		/// <summary>
+		/// The lines count as outgoing (ordered, not yet shipped).
+		/// </summary>
+		public bool MovesOutgoing { get; set; }
+
+		public bool IsFinal { get; set; }
+		public bool CanBeCanceled { get; set; }
+
+		/// <summary>
+		/// Gets or sets the document type in this mapping.
+		/// </summary>
+		public DocumentType? DocumentType { get; set; }
+
+		/// <summary>
+		/// Gets or sets the document status in this mapping.
+		/// </summary>
+		public DocumentStatus? DocumentStatus { get; set; }
 	}
 }

@@ -1,7 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using PolyType;
-using Shared.Common.DataTypes;
 
 namespace Shared.Common.Entities;
 
@@ -10,7 +9,7 @@ namespace Shared.Common.Entities;
 /// </summary>
 [Table("EggGraders", Schema = "stdtd")]
 [GenerateShape]
-public class EggGrader : BaseDbEntity
+public partial class EggGrader : BaseDbEntity
 {
     // Primary machine identification
     [Required]

@@ -12,7 +12,7 @@ namespace Shared.Common.Entities;
 /// </summary>
 [GenerateShape]
 [Table("EggGraderEquipment")]
-public class EggGraderEquipment : BaseDbEntity
+public partial class EggGraderEquipment : BaseDbEntity
 {
 	/// <summary>
 	/// Optional link to the parent grader; when set it must match the key of the EggGrader

@@ -12,7 +12,7 @@ namespace Shared.Common.Entities;
 /// </summary>
 [GenerateShape]
 [Table("EggGraderEquipmentConsumable")]
-public class EggGraderEquipmentConsumable : BaseDbEntity
+public partial class EggGraderEquipmentConsumable : BaseDbEntity
 {
 	/// <summary>
 	/// Parent key; rows whose key is null belong to no equipment.

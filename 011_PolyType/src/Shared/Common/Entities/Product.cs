@@ -34,4 +34,71 @@ public class Product : BaseDbEntity
     public decimal? MaxStockLevel { get; set; }
 
     public string? Description { get; set; }
+
+    public string? Reference { get; set; }
+
+    public string? GTIN { get; set; }
+
+    #region FK
+
+    public Guid? ProductTypeId { get; set; }
+
+    public Guid? EggGradeId { get; set; }
+
+    public Guid? EggProductionSystemId { get; set; }
+
+    public Guid? EggSizeId { get; set; }
+
+    public Guid? EggDefectId { get; set; }
+
+    public Guid? StockTrackingTypeId { get; set; }
+
+    public Guid? ActivityStatusId { get; set; }
+
+    public Guid? DefaultPurchaseUOMId { get; set; }
+
+    public Guid? DefaultSalesUOMId { get; set; }
+
+    #endregion
+
+    #region Navigation Properties
+
+    public ProductType? ProductType { get; set; }
+
+    /// <summary>
+    /// Base unit of the product; the factors of ProductUoms are relative to it.
+    /// </summary>
+    public UOM? UOM { get; set; }
+
+    public EggGrade? EggGrade { get; set; }
+
+    public EggProductionSystem? EggProductionSystem { get; set; }
+
+    public EggSize? EggSize { get; set; }
+
+    public EggDefect? EggDefect { get; set; }
+
+    public ActivityStatus? ActivityStatus { get; set; }
+
+    public StockTrackingType? StockTrackingType { get; set; }
+
+    public UOM? DefaultPurchaseUOM { get; set; }
+
+    public UOM? DefaultSalesUOM { get; set; }
+
+    public List<BOM>? BOMs { get; set; }
+
+    public List<ProductEggSizeMapping>? ProductEggSizeMappings { get; set; }
+
+    public List<ProductPackaging>? ProductPackagings { get; set; }
+
+    public List<ProductSupplier>? ProductSuppliers { get; set; }
+
+    public List<ProductUom>? ProductUoms { get; set; }
+
+    public List<ProductHandlingUnitTypeMapping>? ProductHandlingUnitTypeMappings { get; set; }
+
+    public List<PackSpecProduct>? PackSpecProducts { get; set; }
+
+    #endregion
 }

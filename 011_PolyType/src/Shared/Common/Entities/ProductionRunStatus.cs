@@ -1,3 +1,4 @@
+using PolyType;
 using PolyType.Abstractions;
 
 namespace Shared.Common.Entities

@@ -9,7 +9,7 @@ namespace Shared.Common.Entities;
 /// report, copy count.
 /// </summary>
 [Table("Terminal", Schema = "common")]
-public class Terminal
+public class Terminal : BaseDbEntity
 {
     [MaxLength(64)]
     public string Name { get; set; } = null!;
@@ -82,16 +82,4 @@ public class Terminal
     public Terminal? PalletLabelPrinterTerminal { get; set; }
     public Terminal? ExpPalletLabelPrinterTerminal { get; set; }
     public Terminal? PackagingLabelPrinterTerminal { get; set; }
-    /// <summary>
-    /// Nullable here, so an unsaved instance may have no Id yet.
-    /// </summary>
-    public Guid? Id { get; set; }
-    public Guid? CreatedByUserId { get; set; }
-    public Guid? UpdatedByUserId { get; set; }
-    public DateTime CreatedAt { get; set; }
-    public DateTime UpdatedAt { get; set; }
-    /// <summary>
-    /// Deletion is a flag; rows remain in the table.
-    /// </summary>
-    public bool IsDeleted { get; set; }
 }

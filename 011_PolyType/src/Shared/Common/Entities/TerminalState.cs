@@ -1,21 +1,16 @@
-using CommunityToolkit.Mvvm.ComponentModel;
+using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Shared.Common.Entities;
 
 /// <summary>
 /// JSONB blob for arbitrary terminal state(s).
 /// </summary>
-public partial class TerminalState : ObservableObject
+public partial class TerminalState : BaseDbEntity
 {
     /// <summary>
-    /// Primary key.
+    /// Associated <see cref="TerminalTemplate"/>, a <see langword="class"/>. A CLR type has no
+    /// column, so it is not stored.
     /// </summary>
-    [ObservableProperty]
-    public partial Guid? Id { get; set; }
-    
-    /// <summary>
-    /// Associated <see cref="TerminalTemplate"/>, a <see langword="class"/>.
-    /// </summary>
-    [ObservableProperty]
-    public partial Type? TemplateType { get; set; }
+    [NotMapped]
+    public Type? TemplateType { get; set; }
 }

@@ -14,4 +14,17 @@ public class InventoryFilter
     public int? AgingDaysThreshold { get; set; }
 
     public bool? LowStock { get; set; }    
+
+    public List<Guid>? LocationIds { get; set; }
+    public List<Guid>? ProductTypeIds { get; set; }
+    public string? LotCode { get; set; }
+    public bool IncludeVirtual { get; set; }
+    public Guid? DocumentId { get; set; }
+    public Guid? HandlingUnitId { get; set; }
+    public Guid? OutputLotId { get; set; }
+
+    /// <summary>
+    /// Stock history before this day is summed into the first row kept, not returned.
+    /// </summary>
+    public DateTime? StartDate { get; set; }
 }

@@ -2,7 +2,6 @@ using Shared.Common.Entities;
 using CommunityToolkit.Mvvm.Input;
 using System.ComponentModel.DataAnnotations;
 using Shared.Util;
-using Shared.Localization;
 using Shared.Common.ValueObjects;
 using System.Collections.Immutable;
 

@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using Shared.Common.Entities;
 using Shared.Common.ValueObjects;
-using Shared.Localization;
 using Shared.Util;
 
 namespace Shared.Common.Models

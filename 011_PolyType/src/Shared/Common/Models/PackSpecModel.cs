@@ -1,5 +1,4 @@
 using Shared.Common.Entities;
-using Shared.Localization;
 using Shared.Util;
 
 namespace Shared.Common.Models;

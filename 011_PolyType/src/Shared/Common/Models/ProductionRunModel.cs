@@ -8,7 +8,6 @@ using Shared.Common;
 using Shared.Common.Dtos;
 using Shared.Util;
 using CommunityToolkit.Mvvm.Input;
-using Shared.Localization;
 using Shared.Common.ValueObjects;
 using Shared.Common.Entities;
 using System.Windows.Input;

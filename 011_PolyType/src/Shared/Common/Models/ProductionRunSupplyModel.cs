@@ -8,11 +8,9 @@ using CommunityToolkit.Mvvm.Input;
 using Shared.Common.Entities;
 using Shared.Common.ValueObjects;
 using Shared.Util;
-using Shared.Localization;
 using Shared.Common.Dtos;
 using DynamicData.Binding;
 using DynamicData;
-using Visualization = Shared.Common.ValueObjects.Visualization;
 
 namespace Shared.Common.Models;
 

@@ -3,12 +3,13 @@ using System;
 namespace Shared.Common.ValueObjects;
 
 /// <summary>
-/// Represents a specific quantity of a product measured in a particular unit.
+/// Represents a quantity of a product, optionally in one of its packagings.
 /// </summary>
-public record ProductQuantity(Guid Id, string Name, string Unit, decimal Quantity)
+public record ProductQuantity
 {
-    /// <summary>
-    /// Mutable, unlike the other members; required, so initializers must set it too.
-    /// </summary>
-    public required decimal Quantity { get; set; } = Quantity;
+    public Guid ProductId { get; set; }
+
+    public Guid? ProductPackagingId { get; set; }
+
+    public decimal Quantity { get; set; }
 };

@@ -1,0 +1,11 @@
+namespace Shared.Events.Models;
+
+/// <summary>
+/// The kind of change an entity event reports.
+/// </summary>
+public enum EntityEventType
+{
+    Created,
+    Updated,
+    Deleted
+}

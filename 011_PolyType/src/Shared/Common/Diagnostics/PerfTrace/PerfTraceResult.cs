@@ -1,0 +1,9 @@
+namespace Shared.Common.Diagnostics.PerfTrace;
+
+/// <summary>
+/// Result of a client-side performance trace, sent to the server through
+/// IApiHub.Diagnostics_LogPerfTraceAsync.
+/// </summary>
+public class PerfTraceResult
+{
+}

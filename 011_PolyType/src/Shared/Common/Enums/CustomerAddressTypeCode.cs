@@ -1,0 +1,7 @@
+namespace Shared.Common.Enums;
+
+public enum CustomerAddressTypeCode
+{
+    Fiscal = 0,
+    Shipping = 1
+}

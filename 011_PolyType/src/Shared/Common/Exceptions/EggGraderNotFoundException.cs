@@ -1,0 +1,8 @@
+namespace Shared.Common.Exceptions;
+
+public class EggGraderNotFoundException : Exception
+{
+    public EggGraderNotFoundException(string message) : base(message)
+    {
+    }
+}

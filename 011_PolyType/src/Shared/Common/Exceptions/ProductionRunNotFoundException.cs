@@ -1,0 +1,8 @@
+namespace Shared.Common.Exceptions;
+
+public class ProductionRunNotFoundException : Exception
+{
+    public ProductionRunNotFoundException(string message) : base(message)
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Shared.Common.Filters;
+
+/// <summary>
+/// Filter for querying customers.
+/// </summary>
+public class CustomerFilter
+{
+}

@@ -1,0 +1,7 @@
+namespace Shared.Common.ValueObjects;
+
+public enum SortDirection
+{
+    Ascending = 0,
+    Descending = 1
+}
