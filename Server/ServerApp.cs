@@ -1,0 +1,80 @@
+using System.Reflection;
+using Microsoft.Data.Sqlite;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.Extensions.DependencyInjection.Extensions;
+using Server.Api;
+using Server.Data;
+using Shared.Client.Services;
+using Shared.Data.DbContexts;
+using Shared.DB.Repositories;
+
+namespace Server;
+
+/// <summary>
+/// Builds the Server: the SQLite database behind <see cref="AppDbContext"/>, the Shared.DB repositories and
+/// services, the in-process event store and the API WebSocket (<see cref="ApiRpc.HubPath"/>).
+/// </summary>
+public static class ServerApp
+{
+    /// <summary>
+    /// Builds the app from appsettings.json; command-line arguments override it, e.g.
+    /// <c>--Urls=http://127.0.0.1:0 --ConnectionStrings:Default="Data Source=/tmp/x.db"</c>.
+    /// </summary>
+    public static WebApplication Build(string[] args)
+    {
+        var builder = WebApplication.CreateBuilder(args);
+
+        var connectionString = builder.Configuration.GetConnectionString("Default")
+                               ?? throw new InvalidOperationException("Falta a ligação 'Default' em ConnectionStrings.");
+        builder.Services.AddDbContext<AppDbContext>(options => options.UseSqlite(connectionString));
+
+        AddImplementations(builder.Services, typeof(DBUserRepository).Assembly, "Shared.DB.Interfaces");
+        AddImplementations(builder.Services, typeof(DBUserRepository).Assembly, "Shared.Interfaces");
+        builder.Services.AddSingleton<Shared.Events.Interfaces.IEntityEventStore, Shared.Events.Services.EntityEventStore>();
+
+        builder.Services.AddSingleton<DocumentLeases>();
+        builder.Services.AddSingleton<ApiConnections>();
+
+        var app = builder.Build();
+
+        app.UseWebSockets();
+        app.Map(ApiRpc.HubPath, (HttpContext context, ApiConnections connections) => connections.RunAsync(context));
+
+        return app;
+    }
+
+    /// <summary>
+    /// Creates the database with its schema and the fixed rows when it does not exist yet.
+    /// </summary>
+    public static async Task InitializeDatabaseAsync(IServiceProvider services)
+    {
+        await using var scope = services.CreateAsyncScope();
+        var dbContext = scope.ServiceProvider.GetRequiredService<AppDbContext>();
+
+        var dataSource = new SqliteConnectionStringBuilder(dbContext.Database.GetConnectionString()).DataSource;
+        var folder = Path.GetDirectoryName(Path.GetFullPath(dataSource));
+        if (!string.IsNullOrEmpty(folder))
+        {
+            Directory.CreateDirectory(folder);
+        }
+
+        if (await dbContext.Database.EnsureCreatedAsync())
+        {
+            await DatabaseSeeder.SeedAsync(dbContext);
+        }
+    }
+
+    /// <summary>
+    /// Registers each class of the assembly, per request scope, under its interfaces of the given namespace.
+    /// </summary>
+    private static void AddImplementations(IServiceCollection services, Assembly assembly, string interfaceNamespace)
+    {
+        foreach (var type in assembly.GetTypes().Where(t => t is { IsClass: true, IsAbstract: false, IsGenericTypeDefinition: false }))
+        {
+            foreach (var contract in type.GetInterfaces().Where(i => i.Namespace == interfaceNamespace && !i.IsGenericType))
+            {
+                services.TryAddScoped(contract, type);
+            }
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using Microsoft.AspNetCore.Builder;
+using Microsoft.Data.Sqlite;
+using Shared.Client.Services;
+using Xunit;
+
+namespace Server.Tests;
+
+/// <summary>
+/// Starts the real Server on a free loopback port with a new SQLite file, once for the test class.
+/// </summary>
+public sealed class ServerFixture : IAsyncLifetime
+{
+    private readonly string _dbPath = Path.Combine(Path.GetTempPath(), $"server-tests-{Guid.NewGuid():N}.db");
+
+    public WebApplication App { get; private set; } = default!;
+
+    public int Port { get; private set; }
+
+    public async Task InitializeAsync()
+    {
+        App = ServerApp.Build([
+            "--Urls=http://127.0.0.1:0",
+            $"--ConnectionStrings:Default=Data Source={_dbPath}",
+            "--Logging:LogLevel:Default=Warning"
+        ]);
+        await ServerApp.InitializeDatabaseAsync(App.Services);
+        await App.StartAsync();
+        Port = new Uri(App.Urls.First()).Port;
+    }
+
+    /// <summary>
+    /// A client connected to this Server.
+    /// </summary>
+    public async Task<ApiClient> ConnectAsync(Guid? terminalId = null)
+    {
+        var client = new ApiClient();
+        await client.InitAsync("127.0.0.1", Port, terminalId);
+        Assert.True(await client.TryConnectAsync());
+        return client;
+    }
+
+    public async Task DisposeAsync()
+    {
+        await App.StopAsync();
+        await App.DisposeAsync();
+        SqliteConnection.ClearAllPools();
+        File.Delete(_dbPath);
+    }
+}
