@@ -31,14 +31,19 @@ public static class ServerApp
         AddImplementations(builder.Services, typeof(DBUserRepository).Assembly, "Shared.DB.Interfaces");
         AddImplementations(builder.Services, typeof(DBUserRepository).Assembly, "Shared.Interfaces");
         builder.Services.AddSingleton<Shared.Events.Interfaces.IEntityEventStore, Shared.Events.Services.EntityEventStore>();
+        // DBProductionRunService takes the replenishment check (011, no interface) by its class.
+        builder.Services.AddScoped<Shared.Common.Services.ProductionReplenishmentService>();
 
         builder.Services.AddSingleton<DocumentLeases>();
         builder.Services.AddSingleton<ApiConnections>();
+        // The handheld scan terminal UI (008), served under /scan-terminal.
+        builder.AddScanTerminal();
 
         var app = builder.Build();
 
         app.UseWebSockets();
         app.Map(ApiRpc.HubPath, (HttpContext context, ApiConnections connections) => connections.RunAsync(context));
+        app.MapScanTerminal();
 
         return app;
     }

@@ -73,7 +73,7 @@ namespace Shared.Services
                 return null;
             }
 
-            VelopackAsset? targetAsset = VelopackAsset.FromZipPackage(targetPackage);
+            VelopackAsset? targetAsset = VelopackAsset.FromZipPackageNoChecksum(targetPackage);
 
             return targetAsset;
         }

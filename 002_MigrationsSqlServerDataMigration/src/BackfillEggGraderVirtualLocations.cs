@@ -2,7 +2,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using SqlKata.Execution;
-using Data.Context.Extensions;
 using Shared.Data.DbContexts;
 using SqlKata;
 #nullable disable

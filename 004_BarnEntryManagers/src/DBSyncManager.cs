@@ -1,12 +1,11 @@
 using BarnEntry.Configuration;
-using BarnEntry.Interfaces;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Shared.Client.Interfaces;
 using Shared.Client.Managers;
 using Shared.Common.Entities;
 using Shared.Common.Filters;
-using Shared.DB.Context;
+using Shared.Data.DbContexts;
 using Shared.DB.Interfaces;
 using Shared.Events;
 using Shared.Interfaces;

@@ -47,7 +47,7 @@ public partial class CarrierIndexVM : BaseEntityIndexVM<Carrier>, IEntityIndexVM
    public CarrierIndexVM(IEntityEventStore entityEventStore
       , Microsoft.Extensions.Logging.ILogger<CarrierIndexVM> logger, ExportService? exportService, ImportService? importService
       , ICarrierService carrierService, IMessageDialogService messageDialogService, IUIThreadHelper uiThreadHelper, IWindowFactory windowFactory)
-      : base(entityEventStore)
+      : base()
    {
       _carrierService = carrierService;
       _entityEventStore = entityEventStore;

@@ -136,7 +136,7 @@ public partial class CompanyDetailVM : ObservableObject
             _messageDialogService.Show(
                 validationResult.Reason,
                 "Erro Validação",
-                MessageDialogButton.Ok,
+                MessageDialogButton.OK,
                 MessageDialogIcon.Error);
             return false;
         }
@@ -183,7 +183,7 @@ public partial class CompanyDetailVM : ObservableObject
         {
             _messageDialogService.Show($"Erro: {ex.Message}",
                 "Erro",
-                MessageDialogButton.Ok,
+                MessageDialogButton.OK,
                 MessageDialogIcon.Error);
             return;
         }

@@ -3,8 +3,6 @@ using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using CommunityToolkit.Mvvm.Messaging;
 using DotNext;
-using Shared.Common.Constants;
-using Shared.Common.Convertion;
 using Shared.Common.Entities;
 using Shared.Common.Exceptions;
 using Shared.Common.Filters;
@@ -408,6 +406,13 @@ namespace Backoffice.UI.ViewModels
         {
             PrepareNewLocation();
         }
+
+        /// <summary>
+        /// Only a saved location (one with an Id) can be duplicated or deleted.
+        /// </summary>
+        private bool CanDuplicate() => !IsNew;
+
+        private bool CanDelete() => !IsNew;
 
         [RelayCommand(CanExecute = nameof(CanDuplicate))]
         private void Duplicate()

@@ -358,21 +358,21 @@ public partial class PackSpecDetailVM : ObservableObject
         if (string.IsNullOrWhiteSpace(PackSpecModel.Code))
         {
             _messageDialogService.Show("Código inválido ou vazio", "Erro Validação",
-                MessageDialogButton.Ok, MessageDialogIcon.Error);
+                MessageDialogButton.OK, MessageDialogIcon.Error);
             return false;
         }
 
         if (string.IsNullOrWhiteSpace(PackSpecModel.Name))
         {
             _messageDialogService.Show("Nome inválido ou vazio", "Erro Validação",
-                MessageDialogButton.Ok, MessageDialogIcon.Error);
+                MessageDialogButton.OK, MessageDialogIcon.Error);
             return false;
         }
         
         if (PackSpecModel.HandlingUnitType == null)
         {
             _messageDialogService.Show("Tipo de Unidade de Manuseamento inválida ou vazia", "Erro Validação",
-                MessageDialogButton.Ok, MessageDialogIcon.Error);
+                MessageDialogButton.OK, MessageDialogIcon.Error);
             return false;
         }
         
@@ -383,28 +383,28 @@ public partial class PackSpecDetailVM : ObservableObject
             if (PackSpecModel.PackSpecLevels == null || PackSpecModel.PackSpecLevels.Count == 0)
             {
                 _messageDialogService.Show("Deve existir pelo menos um nível de especificação", "Erro Validação",
-                    MessageDialogButton.Ok, MessageDialogIcon.Error);
+                    MessageDialogButton.OK, MessageDialogIcon.Error);
                 return false;
             }
             
             if (PackSpecModel.PackSpecLevels.Any(level => level.PackSpecMaterials == null || level.PackSpecMaterials.Count == 0))
             {
                 _messageDialogService.Show("Deve existir pelo menos um material por nível de especificação", "Erro Validação",
-                    MessageDialogButton.Ok, MessageDialogIcon.Error);
+                    MessageDialogButton.OK, MessageDialogIcon.Error);
                 return false;
             }
         
             if (PackSpecModel.PackSpecLevels.Any(level => level.PackSpecMaterials.Any(material => material.Product == null || material.Product.Id == null)))
             {
                 _messageDialogService.Show("Todos os materiais devem ter um produto associado", "Erro Validação",
-                    MessageDialogButton.Ok, MessageDialogIcon.Error);
+                    MessageDialogButton.OK, MessageDialogIcon.Error);
                 return false;
             }
 
             if (PackSpecModel.PackSpecLevels.Any(level => level.PackSpecMaterials.Any(material => material.UOM == null || material.UOM.Id == null )))
             {
                 _messageDialogService.Show("Todos os materiais devem ter uma unidade de medida associada", "Erro Validação",
-                    MessageDialogButton.Ok, MessageDialogIcon.Error);
+                    MessageDialogButton.OK, MessageDialogIcon.Error);
                 return false;
             }
         }
@@ -420,7 +420,7 @@ public partial class PackSpecDetailVM : ObservableObject
         if (packSpec != null && packSpec.Id != PackSpecModel.Id)
         {
             _messageDialogService.Show("Código já existe", "Erro Validação",
-                MessageDialogButton.Ok, MessageDialogIcon.Error);
+                MessageDialogButton.OK, MessageDialogIcon.Error);
             return false;
         }
 
@@ -462,7 +462,7 @@ public partial class PackSpecDetailVM : ObservableObject
             // assigned by the save.
             await LoadPackSpecAsync(packSpecId);
 
-            _messageDialogService.Show(returnMessage, "Successo", MessageDialogButton.Ok, MessageDialogIcon.Success);
+            _messageDialogService.Show(returnMessage, "Successo", MessageDialogButton.OK, MessageDialogIcon.Success);
         }
         catch (Exception e)
         {
@@ -475,7 +475,7 @@ public partial class PackSpecDetailVM : ObservableObject
                 exceptionStrings.AppendLine(e.Message);
                 e = e.InnerException;
             }
-            _messageDialogService.Show("Erro: " + exceptionStrings, "Erro", MessageDialogButton.Ok, MessageDialogIcon.Error);
+            _messageDialogService.Show("Erro: " + exceptionStrings, "Erro", MessageDialogButton.OK, MessageDialogIcon.Error);
         }
     }
 
@@ -484,6 +484,13 @@ public partial class PackSpecDetailVM : ObservableObject
     {
         PrepareNewPackSpec();
     }
+
+    /// <summary>
+    /// Only a saved specification (one with an Id) can be duplicated or deleted.
+    /// </summary>
+    private bool CanDuplicate() => PackSpecModel.Id != null;
+
+    private bool CanDelete() => PackSpecModel.Id != null;
 
     [RelayCommand(CanExecute = nameof(CanDuplicate))]
     private void Duplicate()
@@ -509,7 +516,7 @@ public partial class PackSpecDetailVM : ObservableObject
         catch (Exception e)
         {
             _messageDialogService.Show("Erro ao apagar série: " + e.Message, "Apagar Série",
-                MessageDialogButton.Ok, MessageDialogIcon.Error);
+                MessageDialogButton.OK, MessageDialogIcon.Error);
         }
     }
 

@@ -1,14 +1,11 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using GongSolutions.Wpf.DragDrop.Utilities;
 using Microsoft.Extensions.DependencyInjection;
 using Shared.Client.Wpf.BackofficeWindows;
 using Shared.Common.Entities;
 using Shared.Common.Filters;
 using Shared.Common.Models;
 using Shared.Interfaces;
-using Shared.Models.Models;
-using Shared.ImportExport.Attributes;
 using Shared.Ui.Interfaces;
 using System;
 using System.Collections.Generic;
@@ -16,7 +13,6 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
-using Shared.Helpers;
 using Shared.DI.Infrastructure;
 
 namespace Backoffice.UI.ViewModels;

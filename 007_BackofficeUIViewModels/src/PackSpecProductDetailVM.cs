@@ -6,17 +6,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Shared.Models.Models;
 using Shared.Ui.Interfaces;
-using Shared.ImportExport.Attributes;
 using Shared.ImportExport;
-using Shared.ImportExport.Enums;
 using Shared.Common.Models;
 using CommunityToolkit.Mvvm.Messaging;
 using Shared.Common.Entities;
 using Shared.Interfaces;
-using Shared.Common.Messages;
-using Shared.Helpers;
 using Shared.DI.Infrastructure;
 
 namespace Backoffice.UI.ViewModels;
@@ -87,13 +82,13 @@ public partial class PackSpecProductDetailVM : ObservableObject
     {
         if (PackSpecProductModel.PackSpec == null)
         {
-            _messageDialogService.Show("Especificação inválida ou vazia", "Erro Validação", Shared.Ui.Enums.MessageDialogButton.Ok, Shared.Ui.Enums.MessageDialogIcon.Error);
+            _messageDialogService.Show("Especificação inválida ou vazia", "Erro Validação", Shared.Ui.Enums.MessageDialogButton.OK, Shared.Ui.Enums.MessageDialogIcon.Error);
             return false;
         }
 
         if (PackSpecProductModel.TotalQuantityUOM == null)
         {
-            _messageDialogService.Show("Unidade da Quantidade Total inválida ou vazia", "Erro Validação", Shared.Ui.Enums.MessageDialogButton.Ok, Shared.Ui.Enums.MessageDialogIcon.Error);
+            _messageDialogService.Show("Unidade da Quantidade Total inválida ou vazia", "Erro Validação", Shared.Ui.Enums.MessageDialogButton.OK, Shared.Ui.Enums.MessageDialogIcon.Error);
             return false;
         }
 

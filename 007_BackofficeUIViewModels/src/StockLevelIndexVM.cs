@@ -1,17 +1,9 @@
-using Backoffice.UI.EntityHelpers;
-using Backoffice.UI.Extensions;
-using Backoffice.UI.Services.Operations;
-using Backoffice.UI.ViewModels.StockAdjustment;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using Serilog;
-using Shared.Client.UI.Services.Interfaces;
 using Shared.Client.Wpf.BackofficeWindows;
 using Shared.Common.Entities;
 using Shared.Common.Filters;
-using Shared.Common.Interfaces.EntityHelper;
 using Shared.Common.Models;
-using Shared.Events.Enums;
 using Shared.Interfaces;
 using System.Collections.ObjectModel;
 using System.Windows;

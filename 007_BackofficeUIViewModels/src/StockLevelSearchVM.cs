@@ -1,9 +1,7 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using Serilog;
 using Shared.Common.Entities;
 using Shared.Common.Filters;
-using Shared.Common.Filters.Catalogues;
 using Shared.Common.Models;
 using Shared.Interfaces;
 using System.Collections.ObjectModel;

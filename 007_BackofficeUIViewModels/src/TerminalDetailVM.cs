@@ -573,39 +573,39 @@ namespace Backoffice.UI.ViewModels
         {
             if (string.IsNullOrWhiteSpace(TerminalModel.Code))
             {
-                _messageDialogService.Show("Código inválido ou vazio", "Erro Validação", icon: MessageDialogIcon.Exclamation);
+                _messageDialogService.Show("Código inválido ou vazio", "Erro Validação", icon: MessageDialogIcon.Warning);
                 return false;
             }
 
             // A code may be at most 4 characters, for example "T001".
             if (TerminalModel.Code.Length > 4)
             {
-                _messageDialogService.Show("Código demasiado longo", "Erro Validação", icon: MessageDialogIcon.Exclamation);
+                _messageDialogService.Show("Código demasiado longo", "Erro Validação", icon: MessageDialogIcon.Warning);
                 return false;
             }
 
             if (string.IsNullOrWhiteSpace(TerminalModel.Name))
             {
-                _messageDialogService.Show("Nome inválido ou vazio", "Erro Validação", icon: MessageDialogIcon.Exclamation);
+                _messageDialogService.Show("Nome inválido ou vazio", "Erro Validação", icon: MessageDialogIcon.Warning);
                 return false;
             }
 
             if (TerminalModel.TerminalType == null)
             {
-                _messageDialogService.Show("Tipo inválido ou vazio", "Erro Validação", icon: MessageDialogIcon.Exclamation);
+                _messageDialogService.Show("Tipo inválido ou vazio", "Erro Validação", icon: MessageDialogIcon.Warning);
                 return false;
             }
 
             // Location and series are required only when the model says so.
             if (TerminalModel.RequiresLocation && TerminalModel.Location == null)
             {
-                _messageDialogService.Show("Local inválido ou vazio", "Erro Validação", icon: MessageDialogIcon.Exclamation);
+                _messageDialogService.Show("Local inválido ou vazio", "Erro Validação", icon: MessageDialogIcon.Warning);
                 return false;
             }
 
             if (TerminalModel.RequiresSeries && TerminalModel.Series == null)
             {
-                _messageDialogService.Show("Serie inválida ou vazia", "Erro Validação", icon: MessageDialogIcon.Exclamation);
+                _messageDialogService.Show("Serie inválida ou vazia", "Erro Validação", icon: MessageDialogIcon.Warning);
                 return false;
             }
 
@@ -614,19 +614,19 @@ namespace Backoffice.UI.ViewModels
             {
                 if (TerminalModel.EggGrader == null)
                 {
-                    _messageDialogService.Show("Classificadora inválida ou vazia", "Erro Validação", icon: MessageDialogIcon.Exclamation);
+                    _messageDialogService.Show("Classificadora inválida ou vazia", "Erro Validação", icon: MessageDialogIcon.Warning);
                     return false;
                 }
                 
                 if (TerminalModel.ComponentLocation == null)
                 {
-                    _messageDialogService.Show("Armazem Componentes inválido ou vazio", "Erro Validação", icon: MessageDialogIcon.Exclamation);
+                    _messageDialogService.Show("Armazem Componentes inválido ou vazio", "Erro Validação", icon: MessageDialogIcon.Warning);
                     return false;
                 }
 
                 if (TerminalModel.FinishedProductLocation == null)
                 {
-                    _messageDialogService.Show("Armazem Produto Acabado inválido ou vazio", "Erro Validação", icon: MessageDialogIcon.Exclamation);
+                    _messageDialogService.Show("Armazem Produto Acabado inválido ou vazio", "Erro Validação", icon: MessageDialogIcon.Warning);
                     return false;
                 }
             }
@@ -644,7 +644,7 @@ namespace Backoffice.UI.ViewModels
             var codigoAlreadyExists = await _terminalService.FindByCodeAsync(TerminalModel.Code);
             if (codigoAlreadyExists != null && codigoAlreadyExists.Id != TerminalModel.Id)
             {
-                _messageDialogService.Show("Código já existe", "Erro Validação", icon: MessageDialogIcon.Exclamation);
+                _messageDialogService.Show("Código já existe", "Erro Validação", icon: MessageDialogIcon.Warning);
                 return false;
             }
 
@@ -662,7 +662,7 @@ namespace Backoffice.UI.ViewModels
 
                 if (existingTerminals!.Count > 0)
                 {
-                    _messageDialogService.Show("Já existe um terminal com a mesma série", "Erro Validação", icon: MessageDialogIcon.Exclamation);
+                    _messageDialogService.Show("Já existe um terminal com a mesma série", "Erro Validação", icon: MessageDialogIcon.Warning);
                     return false;
                 }
             }
@@ -674,7 +674,7 @@ namespace Backoffice.UI.ViewModels
 
                 if (existingOfflineTerminals.Count > 0)
                 {
-                    _messageDialogService.Show("Já existe um terminal offline com a mesma série", "Erro Validação", icon: MessageDialogIcon.Exclamation);
+                    _messageDialogService.Show("Já existe um terminal offline com a mesma série", "Erro Validação", icon: MessageDialogIcon.Warning);
                     return false;
                 }
             }
@@ -690,7 +690,7 @@ namespace Backoffice.UI.ViewModels
 
                 if (terminalsWithEggGrader.Count > 0)
                 {
-                    _messageDialogService.Show("Já existe um terminal com a mesma classificadora", "Erro Validação", icon: MessageDialogIcon.Exclamation);
+                    _messageDialogService.Show("Já existe um terminal com a mesma classificadora", "Erro Validação", icon: MessageDialogIcon.Warning);
                     return false;
                 }
             }
@@ -758,7 +758,7 @@ namespace Backoffice.UI.ViewModels
                     sbErr.AppendLine(ex.Message);
                     ex = ex.InnerException!;
                 }
-                _messageDialogService.Show("Erro: " + sbErr, "Erro", icon: MessageDialogIcon.Exclamation);
+                _messageDialogService.Show("Erro: " + sbErr, "Erro", icon: MessageDialogIcon.Warning);
             }
         }
 
@@ -767,6 +767,13 @@ namespace Backoffice.UI.ViewModels
         {
             PrepareNewTerminal();
         }
+
+        /// <summary>
+        /// Only a saved terminal (one with an Id) can be duplicated or deleted.
+        /// </summary>
+        private bool CanDuplicate() => TerminalModel.Id != null;
+
+        private bool CanDelete() => TerminalModel.Id != null;
 
         [RelayCommand(CanExecute = nameof(CanDuplicate))]
         private void Duplicate()
@@ -789,7 +796,7 @@ namespace Backoffice.UI.ViewModels
             catch (Exception ex)
             {
                 _messageDialogService.Show("Erro ao apagar terminal: " + ex.Message, "Apagar Terminal",
-                                            icon: MessageDialogIcon.Exclamation);
+                                            icon: MessageDialogIcon.Warning);
             }
         }
 

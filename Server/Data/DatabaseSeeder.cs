@@ -82,6 +82,13 @@ public static class DatabaseSeeder
         Mapping(lp, inProgress, true, true);
         Mapping(lp, closed, true, true, isFinal: true);
 
+        // Production runs (DBProductionRunService) find these by code.
+        Row(new ProductType { Code = "packingmaterial", Name = "Material de embalagem" });
+        foreach (var (code, name) in new[] { ("draft", "Rascunho"), ("inProgress", "Em produção"), ("paused", "Em pausa"),
+                     ("stopped", "Parado"), ("finished", "Terminado") })
+            Row(new ProductionState { Code = code, Name = name });
+        Row(new ProductionRunSupplyStatus { Code = "active", Name = "Ativo" });
+
         await dbContext.SaveChangesAsync();
     }
 }

@@ -10,10 +10,7 @@ using Microsoft.JSInterop;
 
 using MudBlazor;
 
-using Server.Client.Util;
-
 using Shared.Common;
-using Shared.Common.Defaults;
 using Shared.Common.Entities;
 using Shared.Common.Enums;
 using Shared.Common.Filters;

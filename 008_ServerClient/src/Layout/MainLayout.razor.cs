@@ -10,7 +10,7 @@ using Server.Client.Dialogs;
 using Server.Client.Services;
 using Shared.Client.Interfaces;
 using Shared.Client.Services;
-using Shared.Common.Diagnostics;
+using Shared.Common.Diagnostics.PerfTrace;
 using Shared.Common.Entities;
 using Shared.Interfaces;
 

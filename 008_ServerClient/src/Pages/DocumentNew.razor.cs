@@ -60,7 +60,7 @@ namespace Server.Client.Pages
 
 
         private bool isSettingsOpen = false;
-        private bool isLoading = false;
+        private bool isLoading = true;
 
         private SettingsComponent settingsComponent = default!;
 

@@ -16,7 +16,7 @@ using StockMovement = Shared.Common.Models.StockMovement;
 
 namespace Shared.DB.Repositories
 {
-    public class DBInventoryRepository : IInventoryRepository
+    public class DBInventoryRepository : IInventoryRepository, Shared.Interfaces.IInventoryService
     {
         protected readonly AppDbContext _dbContext;
         protected readonly IEggProductionSystemRepository _eggProductionSystemRepository;
@@ -111,6 +111,9 @@ namespace Shared.DB.Repositories
                 "Lot.Product",
                 "Lot.EggProductionSystem",
                 "Product.UOM",
+                // Allocations built from a stock level offer the product's units.
+                "Product.ProductUoms",
+                "Product.ProductUoms.UOM",
                 "Product.ProductType",
                 "Product.StockTrackingType",
                 "ProductionBatch",

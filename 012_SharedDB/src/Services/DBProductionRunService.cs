@@ -275,7 +275,8 @@ public class DBProductionRunService : DBBaseEntityService<ProductionRun>, IProdu
                 ProductionBatch? productionBatch = productionRun.ProductionBatches?.FirstOrDefault(pb => pb.Id == productionBatchId)
                     ?? throw new ProductionRunNotFoundException("ProductionBatch not found.");
                 productionBatch.IsAwaitingConfirmation = value;
-                await _productionBatchRepository.UpdateAsync(productionBatch);
+                // Saved as its own row: the batch read with the run refers back to the whole graph.
+                await SaveProductionBatchAsync(productionBatch);
 
                 await transaction.CommitAsync();
             }
@@ -310,7 +311,8 @@ public class DBProductionRunService : DBBaseEntityService<ProductionRun>, IProdu
                 ProductionBatch? productionBatch = productionRun.ProductionBatches?.FirstOrDefault(pb => pb.Id == productionBatchId)
                     ?? throw new ProductionRunNotFoundException("ProductionBatch not found.");
                 productionBatch.FinishedGoodsConfirmed = true;
-                await _productionBatchRepository.UpdateAsync(productionBatch);
+                // Saved as its own row: the batch read with the run refers back to the whole graph.
+                await SaveProductionBatchAsync(productionBatch);
 
                 await transaction.CommitAsync();
             }
@@ -345,7 +347,8 @@ public class DBProductionRunService : DBBaseEntityService<ProductionRun>, IProdu
                 ProductionBatch? productionBatch = productionRun.ProductionBatches?.FirstOrDefault(pb => pb.Id == productionBatchId)
                     ?? throw new ProductionRunNotFoundException("ProductionBatch not found.");
                 productionBatch.ByproductsConfirmed = true;
-                await _productionBatchRepository.UpdateAsync(productionBatch);
+                // Saved as its own row: the batch read with the run refers back to the whole graph.
+                await SaveProductionBatchAsync(productionBatch);
 
                 await transaction.CommitAsync();
             }

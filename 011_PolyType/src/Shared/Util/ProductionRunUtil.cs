@@ -22,6 +22,8 @@ public static class ProductionRunUtil
         "ProductionRunProducts.ProductionState",
         "ProductionRunProducts.Product",
         "ProductionRunProducts.Product.UOM",
+        "ProductionRunProducts.Product.ProductUoms",
+        "ProductionRunProducts.Product.ProductUoms.UOM",
         "ProductionRunProducts.Product.EggGrade",
         "ProductionRunProducts.Product.EggSize",
         "ProductionRunProducts.Product.ProductEggSizeMappings",

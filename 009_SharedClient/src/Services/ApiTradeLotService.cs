@@ -1,0 +1,39 @@
+using Shared.Client.Interfaces;
+using Shared.Common.Entities;
+using Shared.Interfaces;
+
+namespace Shared.Client.Services
+{
+    /// <summary>
+    /// Client-side trade lot service: each call goes to the Server's hub.
+    /// </summary>
+    public class ApiTradeLotService : ITradeLotService
+    {
+        private readonly IApiClient _apiClient;
+
+        public ApiTradeLotService(IApiClient apiClient)
+        {
+            _apiClient = apiClient;
+        }
+
+        public async Task<List<TradeLot>> GetAllAsync(string[]? includes = null, bool includeInactive = false)
+        {
+            return await _apiClient.Hub.TradeLot_GetAllAsync(includes, includeInactive);
+        }
+
+        public async Task<TradeLot?> FindByIdAsync(Guid id, string[]? includes = null)
+        {
+            return await _apiClient.Hub.TradeLot_FindByIdAsync(id, includes);
+        }
+
+        public async Task<TradeLot?> FindByCodeAsync(string code)
+        {
+            return await _apiClient.Hub.TradeLot_FindByCodeAsync(code);
+        }
+
+        public async Task<Guid> SaveAsync(TradeLot tradeLot)
+        {
+            return await _apiClient.Hub.TradeLot_SaveAsync(tradeLot);
+        }
+    }
+}

@@ -1,0 +1,27 @@
+#region
+
+using Shared.Common.Entities;
+using Shared.Data.DbContexts;
+using Shared.DB.Interfaces;
+using Shared.Events.Interfaces;
+using Shared.Interfaces;
+
+#endregion
+
+namespace Shared.DB.Services;
+
+/// <summary>
+///     Document statuses, over their repository.
+/// </summary>
+public class DBDocumentStatusService : DBBaseEntityService<DocumentStatus>, IDocumentStatusService
+{
+    public DBDocumentStatusService(AppDbContext dbContext, IDocumentStatusRepository repository,
+        IEntityEventStore entityEventStore) : base(dbContext, repository, entityEventStore)
+    {
+    }
+
+    public async Task<List<DocumentStatus>> GetAllAsync(string[]? includes = null, bool includeDeleted = false)
+    {
+        return await _repository.GetAllAsync(PrepareIncludes(includes), includeDeleted);
+    }
+}

@@ -1,0 +1,90 @@
+using Bunit;
+using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.Web;
+using Microsoft.Extensions.DependencyInjection;
+using MudBlazor;
+using Server.Client.Pages;
+using Shared.Common.Entities;
+using Shared.Interfaces;
+using Xunit;
+
+namespace ServerClient.Tests;
+
+/// <summary>
+/// J2: a new stock movement document header is made on the page /Documents/{code}/new and saved through the Server.
+/// </summary>
+[Collection(ScanTerminalCollection.Name)]
+public class DocumentNewTests(ScanTerminalFixture server)
+{
+    private IRenderedComponent<DocumentNew> Render(ScanTerminalSession session, string docTypeCode, Terminal terminal)
+    {
+        session.Context.Render<MudPopoverProvider>();
+        return session.Context.Render<DocumentNew>(p => p
+            .Add(d => d.DocTypeCode, docTypeCode)
+            .AddCascadingValue("CurrentTerminal", terminal)
+            .AddCascadingValue("ChangeLoaderVisibility", (Action<bool>)(_ => { }))
+            .AddCascadingValue("OnTerminalSettingsClick", EventCallback<MouseEventArgs>.Empty));
+    }
+
+    private static AngleSharp.Dom.IElement Button(IRenderedComponent<DocumentNew> cut, string text) =>
+        cut.FindAll("button").Single(b => b.TextContent.Trim() == text);
+
+    [Fact]
+    public async Task Internal_movement_from_one_warehouse_to_another_is_saved_and_opened()
+    {
+        await using var session = server.CreateSession();
+        await server.ConnectAsync(session, server.Handheld.Id);
+        var terminal = new Terminal { Id = server.Handheld.Id, Name = server.Handheld.Name, Series = server.Series };
+        var cut = Render(session, "MS", terminal);
+        cut.WaitForAssertion(() => Assert.Contains("Criar Movimento de stock", cut.Markup));
+
+        var origin = cut.FindComponents<MudSelect<Location>>()[0];
+        await cut.InvokeAsync(() => origin.Instance.ValueChanged.InvokeAsync(
+            cut.Instance.OriginLocations.Values.SelectMany(l => l).Single(l => l.Id == server.WarehouseA.Id)));
+        // An internal move stays in the same store and never goes back to the origin.
+        var destinations = cut.Instance.DestinationLocations.Values.SelectMany(l => l).ToList();
+        Assert.Equal([server.WarehouseB.Id], destinations.Select(l => l.Id));
+        var destination = cut.FindComponents<MudSelect<Location>>()[1];
+        await cut.InvokeAsync(() => destination.Instance.ValueChanged.InvokeAsync(destinations[0]));
+
+        Button(cut, "Confirmar").Click();
+
+        var navigation = session.Context.Services.GetRequiredService<NavigationManager>();
+        cut.WaitForAssertion(() => Assert.Matches("/scan-terminal/Documents/MS/[0-9a-f-]{36}$", navigation.Uri), TimeSpan.FromSeconds(10));
+        var id = Guid.Parse(navigation.Uri[^36..]);
+        var saved = await session.Circuit.GetRequiredService<IDocumentService>()
+            .FindByIdAsync(id, ["DocumentType", "DocumentStatus"]);
+        Assert.NotNull(saved);
+        Assert.Equal("MS", saved.DocumentType!.Code);
+        Assert.Equal("open", saved.DocumentStatus!.Code);
+        Assert.Equal(server.Series.Id, saved.SeriesId);
+        Assert.Equal(server.WarehouseA.Id, saved.OriginLocationId);
+        Assert.Equal(server.WarehouseB.Id, saved.DestinationLocationId);
+        Assert.Equal(DateTime.Today, saved.Date.ToLocalTime().Date);
+    }
+
+    [Fact]
+    public async Task Confirm_stays_disabled_until_origin_and_destination_are_chosen()
+    {
+        await using var session = server.CreateSession();
+        await server.ConnectAsync(session, server.Handheld.Id);
+        var cut = Render(session, "MS", new Terminal { Id = server.Handheld.Id, Series = server.Series });
+        cut.WaitForAssertion(() => Assert.Contains("Criar Movimento de stock", cut.Markup));
+
+        Assert.True(Button(cut, "Confirmar").HasAttribute("disabled"));
+    }
+
+    [Fact]
+    public async Task A_terminal_without_series_goes_back_to_the_document_list()
+    {
+        await using var session = server.CreateSession();
+        await server.ConnectAsync(session, server.Handheld.Id);
+
+        Render(session, "MS", new Terminal { Id = server.Handheld.Id });
+
+        var navigation = session.Context.Services.GetRequiredService<NavigationManager>();
+        Assert.EndsWith("/scan-terminal/Documents/MS", navigation.Uri);
+        Assert.Contains(session.Context.Services.GetRequiredService<ISnackbar>().ShownSnackbars,
+            s => s.Message == "Erro interno: Serie não definida");
+    }
+}

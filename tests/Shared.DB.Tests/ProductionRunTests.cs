@@ -1,0 +1,305 @@
+using Shared.Common.Entities;
+using Shared.Common.Enums;
+using Shared.Common.Exceptions;
+using Shared.DB.Repositories;
+using Shared.DB.Services;
+using Shared.Util;
+
+namespace Shared.DB.Tests;
+
+/// <summary>
+/// J9: production runs on an egg grader through DBProductionRunService, on SQLite (see
+/// <see cref="ProductionRunSetup"/> for the grader, stock and products).
+/// </summary>
+public class ProductionRunTests : IDisposable
+{
+    private readonly ProductionRunSetup _s = new();
+
+    private Task<ProductionRun> LoadAsync(Guid runId) =>
+        _s.Service().FindByIdAsync(runId, ProductionRunUtil.Includes)!;
+
+    /// <summary>
+    /// Creates the run, then links its supply to its batch (the batch gets its Id on the first save).
+    /// </summary>
+    private async Task<ProductionRun> CreateRunAsync(Action<ProductionRun>? change = null)
+    {
+        var newRun = _s.NewRun();
+        change?.Invoke(newRun);
+        var runId = await _s.Service().SaveAsync(newRun);
+
+        var run = await LoadAsync(runId);
+        run.ProductionRunSupplies![0].ProductionRunSupplyBatches =
+            [new ProductionRunSupplyBatch { ProductionBatchId = run.ProductionBatches![0].Id }];
+        await _s.Service().SaveAsync(run);
+        return await LoadAsync(runId);
+    }
+
+    private async Task<ProductionRun> StartedRunAsync()
+    {
+        var run = await CreateRunAsync();
+        await _s.Service().StartProductAsync(run.Id!.Value, run.ProductionRunProducts![0].Id!.Value);
+        return await LoadAsync(run.Id!.Value);
+    }
+
+    private Task<Document?> BatchDocumentAsync(ProductionRun run) =>
+        new DBDocumentService(_s.Db.Context, new DBDocumentRepository(_s.Db.Context),
+                new DBDocumentLineRepository(_s.Db.Context), new DBDocumentLineAllocationRepository(_s.Db.Context),
+                new DBPackagingMaterialAllocationRepository(_s.Db.Context), _s.Events)
+            .FindByProductionBatchIdAsync(run.ProductionBatches![0].Id!.Value, DocumentUtil.DocumentLPIncludes);
+
+    [Fact]
+    public async Task A_new_run_is_stored_with_its_batch_supply_and_product_and_commits_the_grader()
+    {
+        var run = await CreateRunAsync();
+        var service = _s.Service();
+
+        Assert.Equal(run.Id, (await service.FindUnfinishedByEggGraderIdAsync(_s.Grader.Id!.Value))?.Id);
+        Assert.Equal([run.Id], (await service.GetUnfinishedAsync()).Select(r => r.Id));
+        Assert.Equal("L001", Assert.Single(run.ProductionBatches!).BatchCode);
+        Assert.Equal(run.ProductionBatches![0].Id,
+            Assert.Single(Assert.Single(run.ProductionRunSupplies!).ProductionRunSupplyBatches!).ProductionBatchId);
+        Assert.Equal("draft", Assert.Single(run.ProductionRunProducts!).ProductionState!.Code);
+        Assert.True(await service.IsEggGraderCommittedAsync(_s.Grader.Id!.Value));
+        Assert.False(await service.IsEggGraderCommittedAsync(Guid.NewGuid()));
+    }
+
+    [Fact]
+    public async Task An_added_product_on_supplied_lanes_joins_the_active_batch()
+    {
+        var run = await CreateRunAsync();
+
+        await _s.Service().AddProductAsync(run.Id!.Value, new ProductionRunProduct
+        {
+            ProductId = _s.Dozen.Id, ProductPackagingId = _s.Box.Id, PlannedQuantity = 5m, LanesStr = "2",
+            ProductionStateId = _s.State("draft").Id
+        });
+
+        var added = (await LoadAsync(run.Id!.Value)).ProductionRunProducts!.Single(p => p.LanesStr == "2");
+        Assert.Equal(run.ProductionBatches![0].Id, Assert.Single(added.ProductionRunProductBatches!).ProductionBatchId);
+    }
+
+    [Fact]
+    public async Task A_product_starts_when_its_supply_has_stock_in_the_origin_location()
+    {
+        var run = await StartedRunAsync();
+
+        var product = Assert.Single(run.ProductionRunProducts!);
+        Assert.Equal("inProgress", product.ProductionState!.Code);
+        Assert.NotNull(product.StartDate);
+        Assert.Equal(run.ProductionBatches![0].Id, Assert.Single(product.ProductionRunProductBatches!).ProductionBatchId);
+    }
+
+    [Fact]
+    public async Task All_products_start_at_once_and_a_new_packaging_waits_while_the_product_runs()
+    {
+        var run = await CreateRunAsync();
+        var box6 = new ProductPackaging { Id = TestDb.NewId(), ProductId = _s.Dozen.Id, Quantity = 6m, GTIN = "560000000002" };
+        await _s.Db.SeedAsync(box6);
+
+        await _s.Service().StartAllProductsAsync(run.Id!.Value);
+        var product = (await LoadAsync(run.Id!.Value)).ProductionRunProducts![0];
+        Assert.Equal("inProgress", product.ProductionState!.Code);
+
+        // As a client sends it: the product alone, without its run.
+        product.ProductionRun = null;
+        product.ProductPackaging = box6;
+        product.PlannedQuantity = 30m;
+        await _s.Service().UpdateProductAsync(run.Id!.Value, product);
+
+        product = (await LoadAsync(run.Id!.Value)).ProductionRunProducts![0];
+        Assert.Equal((_s.Box.Id, box6.Id, 30m), (product.ProductPackagingId, product.NextProductPackagingId, product.PlannedQuantity));
+    }
+
+    [Fact]
+    public async Task A_confirmed_box_is_booked_on_the_batch_production_document()
+    {
+        var run = await StartedRunAsync();
+
+        await _s.Service().ConfirmBoxAsync(_s.Grader.Id!.Value, ProductionRunSetup.Gtin, "CX0001");
+
+        run = await LoadAsync(run.Id!.Value);
+        var product = run.ProductionRunProducts![0];
+        var box = Assert.Single(Assert.Single(product.ProductionRunProductBatches!).ProductionRunBoxes!);
+        Assert.Equal("CX0001", box.BoxCode);
+        Assert.NotNull(box.ConfirmedAt);
+        Assert.Equal((1m, 1m), (product.Quantity, product.ReportedQuantity));
+
+        var document = await BatchDocumentAsync(run);
+        Assert.NotNull(document);
+        Assert.Equal(("LP", "S1", 1m), (document.DocumentType!.Code, document.Series!.Code, document.QuantityProduced));
+        var lines = document.DocumentLines.ToDictionary(l => l.DocumentLineType);
+        // One box of the dozen (lot L001 of trade lot TL001), its 10 eggs from lot R1 and one carton.
+        var finished = Assert.Single(lines[DocumentLineType.Product].DocumentLineAllocations);
+        Assert.Equal(("L001", 1m), (finished.Lot!.Code, finished.Quantity));
+        var eggs = Assert.Single(lines[DocumentLineType.RawEggInput].DocumentLineAllocations);
+        Assert.Equal(("R1", "L001", 10m), (eggs.Lot!.Code, eggs.OutputLot!.Code, eggs.Quantity));
+        Assert.Equal((_s.Carton.Id, 1m), (lines[DocumentLineType.Material].ProductId, lines[DocumentLineType.Material].Quantity));
+    }
+
+    [Fact]
+    public async Task A_second_box_adds_to_the_same_document_and_a_repeated_code_is_not_counted_again()
+    {
+        var run = await StartedRunAsync();
+        var service = _s.Service();
+
+        await service.ConfirmBoxManualAsync(_s.Grader.Id!.Value, ProductionRunSetup.Gtin);
+        await service.ConfirmBoxAsync(_s.Grader.Id!.Value, ProductionRunSetup.Gtin, "CX0002");
+        await service.ConfirmBoxAsync(_s.Grader.Id!.Value, ProductionRunSetup.Gtin, "CX0002");
+
+        run = await LoadAsync(run.Id!.Value);
+        Assert.Equal(["CX0002", "M000000001"],
+            run.ProductionRunProducts![0].ProductionRunProductBatches![0].ProductionRunBoxes!.Select(b => b.BoxCode).Order());
+        var document = await BatchDocumentAsync(run);
+        Assert.Equal(2m, document!.QuantityProduced);
+        Assert.Equal(20m, document.DocumentLines.Single(l => l.DocumentLineType == DocumentLineType.RawEggInput).Quantity);
+    }
+
+    [Fact]
+    public async Task A_labeled_box_counts_as_reported_until_it_is_confirmed()
+    {
+        var run = await StartedRunAsync();
+
+        await _s.Service().ReportBoxLabeledAsync(_s.Grader.Id!.Value, ProductionRunSetup.Gtin, "CX0001");
+        await _s.Service().ReportBoxLabeledSimulatedAsync(_s.Grader.Id!.Value, ProductionRunSetup.Gtin);
+
+        var product = (await LoadAsync(run.Id!.Value)).ProductionRunProducts![0];
+        Assert.Equal((0m, 2m), (product.Quantity, product.ReportedQuantity));
+        var simulated = Assert.Single(product.ProductionRunProductBatches![0].ProductionRunBoxes!);
+        Assert.Equal("S000000001", simulated.BoxCode);
+        Assert.NotNull(simulated.LabeledAt);
+        Assert.Null(simulated.ConfirmedAt);
+    }
+
+    [Fact]
+    public async Task Dirty_eggs_of_a_confirmed_supply_batch_are_booked_as_industry_eggs()
+    {
+        var run = await StartedRunAsync();
+        var supplyBatch = run.ProductionRunSupplies![0].ProductionRunSupplyBatches![0];
+
+        await _s.Service().ConfirmSupplyBatchAsync(run.Id!.Value, run.ProductionBatches![0].Id!.Value,
+            supplyBatch.Id!.Value, 3m, 7m);
+
+        run = await LoadAsync(run.Id!.Value);
+        var confirmed = run.ProductionRunSupplies![0].ProductionRunSupplyBatches![0];
+        Assert.Equal((true, 3m, 7m), (confirmed.IsConfirmed, confirmed.CrackedQuantity, confirmed.DirtyQuantity));
+        var industry = Assert.Single((await BatchDocumentAsync(run))!.DocumentLines,
+            l => l.DocumentLineType == DocumentLineType.Industry);
+        Assert.Equal(_s.DirtyEggs.Id, industry.ProductId);
+        Assert.Equal(("L001-I", 7m), (industry.DocumentLineAllocations[0].Lot!.Code, industry.DocumentLineAllocations[0].Quantity));
+    }
+
+    [Fact]
+    public async Task A_product_is_paused_then_finished()
+    {
+        var run = await StartedRunAsync();
+        var service = _s.Service();
+        var productId = run.ProductionRunProducts![0].Id!.Value;
+
+        await service.PauseProductAsync(run.Id!.Value, productId);
+        Assert.Equal("paused", (await LoadAsync(run.Id!.Value)).ProductionRunProducts![0].ProductionState!.Code);
+
+        await service.FinishProductAsync(run.Id!.Value, productId);
+        Assert.Equal("finished", (await LoadAsync(run.Id!.Value)).ProductionRunProducts![0].ProductionState!.Code);
+    }
+
+    [Fact]
+    public async Task A_batch_is_finished_after_its_output_is_confirmed()
+    {
+        var run = await StartedRunAsync();
+        var service = _s.Service();
+        var (runId, batchId) = (run.Id!.Value, run.ProductionBatches![0].Id!.Value);
+        await service.ConfirmBoxAsync(_s.Grader.Id!.Value, ProductionRunSetup.Gtin, "CX0001");
+
+        await service.SetBatchAwaitingConfirmationAsync(runId, batchId, true);
+        Assert.Equal("Subprodutos não confirmados",
+            (await Assert.ThrowsAsync<Exception>(() => service.FinishBatchAsync(runId, batchId))).Message);
+        await service.ConfirmBatchFinishedProductsAsync(runId, batchId);
+        await service.ConfirmBatchByproductsAsync(runId, batchId);
+        await service.FinishBatchAsync(runId, batchId);
+
+        run = await LoadAsync(runId);
+        var batch = run.ProductionBatches![0];
+        Assert.True(batch.IsAwaitingConfirmation && batch.FinishedGoodsConfirmed && batch.ByproductsConfirmed);
+        Assert.NotNull(batch.EndDateTime);
+        Assert.Empty(run.ProductionRunSupplies!);
+        Assert.Equal("finished", run.ProductionRunProducts![0].ProductionState!.Code);
+    }
+
+    [Fact]
+    public async Task Only_draft_products_are_removed_and_supplies_are_removed()
+    {
+        var run = await CreateRunAsync();
+        var service = _s.Service();
+
+        await service.RemoveSupplyAsync(run.Id!.Value, run.ProductionRunSupplies![0].Id!.Value);
+        await service.RemoveProductAsync(run.Id!.Value, run.ProductionRunProducts![0].Id!.Value);
+
+        run = await LoadAsync(run.Id!.Value);
+        Assert.Empty(run.ProductionRunSupplies!);
+        Assert.Empty(run.ProductionRunProducts!);
+    }
+
+    [Fact]
+    public async Task A_product_does_not_start_without_stock_of_its_eggs()
+    {
+        // The run takes its eggs from the finished goods warehouse, which holds none.
+        var run = await CreateRunAsync(r => r.OriginLocationId = _s.Warehouse.Id);
+
+        var error = await Assert.ThrowsAsync<Exception>(() =>
+            _s.Service().StartProductAsync(run.Id!.Value, run.ProductionRunProducts![0].Id!.Value));
+
+        Assert.Equal("Fornecimento insuficiente para iniciar produção", error.Message);
+        Assert.Equal("draft", (await LoadAsync(run.Id!.Value)).ProductionRunProducts![0].ProductionState!.Code);
+    }
+
+    [Fact]
+    public async Task Unknown_runs_products_and_boxes_are_refused()
+    {
+        var run = await StartedRunAsync();
+        var service = _s.Service();
+
+        await Assert.ThrowsAsync<ProductionRunNotFoundException>(() => service.StartProductAsync(Guid.NewGuid(), Guid.NewGuid()));
+        await Assert.ThrowsAsync<ProductionRunNotFoundException>(() =>
+            service.ConfirmBatchByproductsAsync(run.Id!.Value, Guid.NewGuid()));
+        await Assert.ThrowsAsync<ProductionRunProductNotFoundException>(() =>
+            service.ConfirmBoxAsync(_s.Grader.Id!.Value, "000", "CX0001"));
+        await Assert.ThrowsAsync<ProductionRunNotFoundException>(() =>
+            service.ConfirmBoxAsync(Guid.NewGuid(), ProductionRunSetup.Gtin, "CX0001"));
+    }
+
+    [Fact]
+    public async Task Runs_without_a_grader_or_with_a_lane_in_two_products_are_not_saved()
+    {
+        var service = _s.Service();
+
+        var withoutGrader = _s.NewRun();
+        withoutGrader.EggGraderId = null;
+        var noGrader = await Assert.ThrowsAsync<Exception>(() => service.SaveAsync(withoutGrader));
+        Assert.StartsWith("Ciclo produção inválido", noGrader.Message);
+
+        var twoOnLane2 = _s.NewRun();
+        twoOnLane2.ProductionRunProducts!.ForEach(p => p.ProductionState = _s.State("inProgress"));
+        twoOnLane2.ProductionRunProducts.Add(new ProductionRunProduct
+            { ProductId = _s.Dozen.Id, LanesStr = "2,3", ProductionState = _s.State("inProgress") });
+        Assert.StartsWith("Ciclo produção inválido",
+            (await Assert.ThrowsAsync<Exception>(() => service.SaveAsync(twoOnLane2))).Message);
+
+        Assert.Empty(await service.GetUnfinishedAsync());
+    }
+
+    [Fact]
+    public async Task A_draft_product_cannot_be_finished_and_a_started_one_cannot_be_removed()
+    {
+        var run = await CreateRunAsync();
+        var service = _s.Service();
+        var productId = run.ProductionRunProducts![0].Id!.Value;
+
+        Assert.Equal("Produto em rascunho",
+            (await Assert.ThrowsAsync<Exception>(() => service.FinishProductAsync(run.Id!.Value, productId))).Message);
+        await service.StartProductAsync(run.Id!.Value, productId);
+        Assert.Equal("Só é possivel remover produtos em rascunho",
+            (await Assert.ThrowsAsync<Exception>(() => service.RemoveProductAsync(run.Id!.Value, productId))).Message);
+    }
+
+    public void Dispose() => _s.Dispose();
+}
