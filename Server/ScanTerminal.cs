@@ -1,4 +1,5 @@
 using Blazored.LocalStorage;
+using Microsoft.AspNetCore.Components.Server.Circuits;
 using Microsoft.Extensions.DependencyInjection.Extensions;
 using MudBlazor.Services;
 using Server.Client.Services;
@@ -40,6 +41,7 @@ public static class ScanTerminal
         services.TryAddSingleton<IAppHelperService>(_ => new AppHelperService(ApplicationType.Server, isInstalled: false));
 
         services.AddScoped<IApiClient, ApiClient>();
+        services.AddScoped<CircuitHandler, ApiClientCircuitHandler>();
         services.AddScoped<LayoutService>();
         services.AddScoped<ApiReleaseService>();
 
@@ -80,5 +82,23 @@ public static class ScanTerminal
         app.MapStaticAssets(ManifestPath("endpoints"));
         app.MapRazorComponents<Server.Client.App>().AddInteractiveServerRenderMode();
         return app;
+    }
+}
+
+/// <summary>
+/// Closes a circuit's API connection when the browser tab is gone (ApiClient itself is not disposable).
+/// </summary>
+internal sealed class ApiClientCircuitHandler(IApiClient apiClient, ILogger<ApiClientCircuitHandler> logger) : CircuitHandler
+{
+    public override async Task OnCircuitClosedAsync(Circuit circuit, CancellationToken cancellationToken)
+    {
+        try
+        {
+            await apiClient.DisconnectAsync();
+        }
+        catch (Exception ex)
+        {
+            logger.LogDebug(ex, "Closing the API connection of circuit {CircuitId}", circuit.Id);
+        }
     }
 }

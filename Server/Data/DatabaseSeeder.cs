@@ -25,6 +25,8 @@ public static class DatabaseSeeder
         }
 
         Row(new ActivityStatus { Code = ActivityStatus.ActiveCode }, ActivityStatus.ActiveId);
+        // The one company row that Company_GetAsync answers and the Backoffice fills in.
+        Row(new Company { Name = "", VatNumber = "" });
         Row(new UOM { Code = "un", Name = "Unidade", Abbreviation = "un", Factor = 1, UomType = UomType.Global }, UOM.BaseUnitId);
         Row(new ProductType { Code = "rawegg", Name = "Ovo cru" }, ProductType.RawEggId);
         Row(new EggGrade { Code = "A", Name = "Classe A" }, EggGrade.AId);

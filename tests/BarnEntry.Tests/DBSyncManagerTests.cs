@@ -91,7 +91,6 @@ public class DBSyncManagerTests(ServerFixture server) : IClassFixture<ServerFixt
     public async Task SyncAll_ForATerminalTheServerDoesNotKnow_Fails_AndAReconnectDoesNotRetry()
     {
         var admin = await server.ConnectAsync();
-        await EnsureCompanyAsync(admin.Hub);
         await using var terminal = await BarnEntryTerminal.StartAsync(server.Port, Guid.NewGuid());
 
         await Assert.ThrowsAsync<InvalidOperationException>(() => terminal.SyncManager.SyncAll());
@@ -129,15 +128,16 @@ public class DBSyncManagerTests(ServerFixture server) : IClassFixture<ServerFixt
     }
 
     /// <summary>
-    /// A terminal on the Server with its series, building and warehouse, and the company row SyncAll reads.
-    /// Series and company have no add call on the hub: they are written into the Server's database.
+    /// A terminal on the Server with its series, building and warehouse, and a carrier.
+    /// Series and carriers have no add call on the hub: they are written into the Server's database.
     /// </summary>
     private async Task<TerminalData> AddTerminalAsync(IApiHub hub)
     {
         var code = Guid.NewGuid().ToString("N")[..6];
-        await EnsureCompanyAsync(hub);
 
         var series = await OnServer((ISeriesRepository r) => r.AddAsync(new Series { Code = code, Name = $"Série {code}" }));
+        await OnServer((ICarrierRepository r) => r.AddAsync(new Carrier { Code = code, Name = "Transportes", VatNumber = "", Address = "",
+            Address2 = "", City = "", PostalCode = "", Phone = "", Email = "", Gln = "", Active = true }));
         var locationType = (await hub.LocationType_GetAllAsync()).First(t => t.HasStock);
         var buildingId = await hub.Location_SaveAsync(new Location { Code = $"B{code}", Name = "Pavilhão", TypeId = locationType.Id, Active = true });
         var warehouseId = await hub.Location_SaveAsync(new Location
@@ -149,14 +149,6 @@ public class DBSyncManagerTests(ServerFixture server) : IClassFixture<ServerFixt
             PackagingLabelReport = "", SeriesId = series.Id, LocationId = warehouseId, Active = true
         });
         return new TerminalData(terminalId, series.Id!.Value, warehouseId);
-    }
-
-    private async Task EnsureCompanyAsync(IApiHub hub)
-    {
-        if (await hub.Company_GetAsync() == null)
-        {
-            await OnServer((ICompanyRepository r) => r.AddAsync(new Company { Name = "Ovos Lda", VatNumber = "500000000" }));
-        }
     }
 
     private static Document NewDocument(TerminalData data, int number) => new()

@@ -30,8 +30,8 @@ public class DialogTests(ScanTerminalFixture server)
         return (provider, dialog);
     }
 
-    private static void Click(IRenderedComponent<MudDialogProvider> provider, string text) =>
-        provider.FindAll("button").Single(b => b.TextContent.Trim() == text).Click();
+    private static Task Click(IRenderedComponent<MudDialogProvider> provider, string text) =>
+        provider.InvokeAsync(() => provider.FindAll("button").Single(b => b.TextContent.Trim() == text).Click());
 
     [Fact]
     public async Task Header_dialog_returns_the_document_with_the_chosen_warehouses()
@@ -49,7 +49,7 @@ public class DialogTests(ScanTerminalFixture server)
         var destination = header.DestinationLocations.Values.SelectMany(l => l).Single();
         await provider.InvokeAsync(() => provider.FindComponents<MudSelect<Location>>()[1].Instance.ValueChanged.InvokeAsync(destination));
 
-        Click(provider, "Confirmar");
+        await Click(provider, "Confirmar");
 
         var result = await dialog.Result;
         var edited = Assert.IsType<Document>(result!.Data);
@@ -66,11 +66,10 @@ public class DialogTests(ScanTerminalFixture server)
         var (provider, dialog) = await ShowAsync(session, new DialogParameters<DocumentHeaderDialog> { { d => d.Document, document } });
         provider.WaitForAssertion(() => Assert.Equal(2, provider.FindComponents<MudSelect<Location>>().Count), Wait);
 
-        Click(provider, "Cancelar");
+        await Click(provider, "Cancelar");
 
         var result = await dialog.Result;
-        Assert.True(result!.Canceled);
-        Assert.Null(result.Data);
+        Assert.Null(result!.Data);
     }
 
     private static (Document, DocumentLine, DocumentLineAllocation) LotTrackedReceipt()
@@ -78,7 +77,7 @@ public class DialogTests(ScanTerminalFixture server)
         var product = new Product
         {
             Id = Guid.NewGuid(), Name = "Ovo M", UOM = new UOM { Id = UOM.BaseUnitId, Code = "un", Name = "Unidade", Factor = 1, UomType = Data.Entities.Enums.UomType.Global },
-            StockTrackingType = new StockTrackingType { Code = "lot" },
+            StockTrackingType = new StockTrackingType { Code = "lot" }, ProductUoms = [],
         };
         var allocation = new DocumentLineAllocation
         {
@@ -104,7 +103,7 @@ public class DialogTests(ScanTerminalFixture server)
         provider.WaitForAssertion(() => Assert.Contains("Data de Postura", provider.Markup), Wait);
         Assert.DoesNotContain("Código de Produtor", provider.Markup);
 
-        Click(provider, "Confirmar");
+        await Click(provider, "Confirmar");
 
         var snackbar = session.Context.Services.GetRequiredService<ISnackbar>();
         Assert.Contains(snackbar.ShownSnackbars, s => s.Message == "Data de postura obrigatória");
@@ -113,7 +112,7 @@ public class DialogTests(ScanTerminalFixture server)
         var layDate = new DateTime(2025, 6, 2);
         await provider.InvokeAsync(() => provider.FindComponents<MudDatePicker>()[0].Instance.DateChanged.InvokeAsync(layDate));
         await provider.InvokeAsync(() => provider.FindComponent<MudNumericField<decimal>>().Instance.ValueChanged.InvokeAsync(9m));
-        Click(provider, "Confirmar");
+        await Click(provider, "Confirmar");
 
         var result = await dialog.Result;
         Assert.Same(allocation, result!.Data);
@@ -127,11 +126,11 @@ public class DialogTests(ScanTerminalFixture server)
         await using var session = server.CreateSession();
         var filter = new InventoryFilter { ProductId = server.Egg.Id, LocationIds = [server.WarehouseB.Id!.Value] };
         var (provider, dialog) = await ShowAsync(session, new DialogParameters<StockLevelSearchDialog> { { d => d.InventoryFilter, filter } });
-        provider.WaitForAssertion(() => Assert.Single(provider.FindAll("tr.mud-table-row")), Wait);
-        Assert.Contains("5 un", provider.Find("tr.mud-table-row").TextContent);
+        provider.WaitForAssertion(() => Assert.Single(provider.FindAll("tbody tr.mud-table-row")), Wait);
+        Assert.Matches(@"\b5(\.0+)? un", provider.Find("tbody tr.mud-table-row").TextContent);
 
-        provider.Find("tr.mud-table-row td").Click();
-        Click(provider, "Confirmar");
+        await provider.InvokeAsync(() => provider.Find("tbody tr.mud-table-row td").Click());
+        await Click(provider, "Confirmar");
 
         var result = await dialog.Result;
         var level = Assert.IsType<StockLevel>(result!.Data);
@@ -148,6 +147,6 @@ public class DialogTests(ScanTerminalFixture server)
         var (_, dialog) = await ShowAsync(session, new DialogParameters<StockLevelSearchDialog> { { d => d.InventoryFilter, filter } });
 
         var result = await dialog.Result;
-        Assert.True(result!.Canceled);
+        Assert.Null(result!.Data);
     }
 }

@@ -64,6 +64,43 @@ public class DocumentNewTests(ScanTerminalFixture server)
     }
 
     [Fact]
+    public async Task Shipment_from_a_customer_order_copies_its_lines_as_ordered_quantities()
+    {
+        await using var session = server.CreateSession();
+        await server.ConnectAsync(session, server.Handheld.Id);
+        var dialogs = session.Context.Render<MudDialogProvider>();
+        var cut = Render(session, "EX", new Terminal { Id = server.Handheld.Id, Series = server.Series });
+        cut.WaitForAssertion(() => Assert.Contains("Criar Expedição", cut.Markup));
+
+        // "Documento Origem": the customer orders of any customer.
+        await cut.InvokeAsync(() => cut.FindComponents<MudField>()[1].Find("div").Click());
+        dialogs.WaitForAssertion(() => Assert.Contains("EC T1/1", dialogs.Markup), TimeSpan.FromSeconds(10));
+        await dialogs.InvokeAsync(() => dialogs.FindAll("tbody tr.mud-table-row").Single(r => r.TextContent.Contains("EC T1/1")).Click());
+        await dialogs.InvokeAsync(() => dialogs.FindAll("button").Single(b => b.TextContent.Trim() == "Confirmar").Click());
+        cut.WaitForAssertion(() => Assert.Contains("Cliente 1", cut.Markup), TimeSpan.FromSeconds(10));
+
+        await cut.InvokeAsync(() => Button(cut, "Confirmar").Click());
+
+        var navigation = session.Context.Services.GetRequiredService<NavigationManager>();
+        cut.WaitForAssertion(() => Assert.Matches("/scan-terminal/Documents/EX/[0-9a-f-]{36}$", navigation.Uri), TimeSpan.FromSeconds(10));
+        var saved = await session.Circuit.GetRequiredService<IDocumentService>()
+            .FindByIdAsync(Guid.Parse(navigation.Uri[^36..]), ["DocumentLines"]);
+        Assert.Equal(server.Customer.Id, saved!.CustomerId);
+        Assert.Equal("PO-77", saved.CustomerDocumentReference);
+        Assert.Equal(server.CustomerOrder.DeliveryCustomerAddressId, saved.DeliveryCustomerAddressId);
+        Assert.Equal(server.WarehouseA.ParentId, (await session.Circuit.GetRequiredService<ILocationService>()
+            .FindByIdAsync(saved.OriginLocationId!.Value))!.ParentId);
+        // Renumbered from 1 in the order the origin document's lines are read back (not fixed).
+        var lines = saved.DocumentLines!.OrderBy(l => l.OriginDocumentLineNumber).ToList();
+        Assert.Equal([1, 2], lines.Select(l => l.LineNumber).Order());
+        Assert.Equal([10, 20], lines.Select(l => l.OriginDocumentLineNumber ?? 0));
+        Assert.Equal([3m, 4m], lines.Select(l => l.OrderedQuantity));
+        Assert.All(lines, l => Assert.Equal(0m, l.Quantity));
+        Assert.All(lines, l => Assert.Equal(server.CustomerOrder.Id, l.OriginDocumentId));
+        Assert.All(lines, l => Assert.NotNull(l.OriginDocumentLineId));
+    }
+
+    [Fact]
     public async Task Confirm_stays_disabled_until_origin_and_destination_are_chosen()
     {
         await using var session = server.CreateSession();

@@ -10,7 +10,7 @@ public class HostTests(ScanTerminalFixture server)
     {
         using var http = new HttpClient();
 
-        var html = await http.GetStringAsync(server.BaseUri);
+        var html = await http.GetStringAsync(server.BaseUri + "Documents/MS/new");
 
         Assert.Contains("<base href=\"/scan-terminal/\"", html);
         Assert.Contains("_framework/blazor.web.js", html);

@@ -1,6 +1,8 @@
 using Bunit;
 using Microsoft.AspNetCore.Components;
+using MudBlazor;
 using Server.Client.Layout;
+using Shared.Common.Entities;
 using Xunit;
 
 namespace ServerClient.Tests;
@@ -39,5 +41,26 @@ public class MainLayoutTests(ScanTerminalFixture server)
 
         cut.WaitForAssertion(() => Assert.Contains("Selecionar terminal", cut.Markup), TimeSpan.FromSeconds(10));
         Assert.Empty(cut.FindAll("#page"));
+    }
+
+    [Fact]
+    public async Task Without_a_stored_terminal_the_chosen_handheld_is_stored_and_used()
+    {
+        await using var session = server.CreateSession();
+
+        var cut = session.Context.Render<MainLayout>(p => p.Add(l => l.Body, Body));
+        cut.WaitForAssertion(() => Assert.Contains("Selecionar terminal", cut.Markup), TimeSpan.FromSeconds(10));
+        var select = cut.FindComponent<MudSelect<Terminal>>();
+        await cut.InvokeAsync(select.Instance.OpenMenu);
+        cut.WaitForAssertion(() => Assert.Contains("Portátil 1", select.Instance.Items.Select(i => i.Value!.Name)), TimeSpan.FromSeconds(10));
+        Assert.DoesNotContain("Fixo 1", select.Instance.Items.Select(i => i.Value!.Name));
+        await cut.InvokeAsync(() => select.Instance.ValueChanged.InvokeAsync(select.Instance.Items.Single(i => i.Value!.Name == "Portátil 1").Value));
+        await cut.InvokeAsync(() => cut.FindAll("button").Single(b => b.TextContent.Trim() == "OK").Click());
+
+        cut.WaitForAssertion(() => Assert.NotNull(cut.Find("#page")), TimeSpan.FromSeconds(10));
+        Assert.Equal(server.Handheld.Id, cut.Instance.CurrentTerminal.Id);
+        var stored = session.Context.JSInterop.VerifyInvoke("localStorage.setItem");
+        Assert.Equal("terminalId", stored.Arguments[0]);
+        Assert.Contains(server.Handheld.Id.ToString()!, (string)stored.Arguments[1]!, StringComparison.OrdinalIgnoreCase);
     }
 }

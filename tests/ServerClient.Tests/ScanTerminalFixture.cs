@@ -44,6 +44,13 @@ public sealed class ScanTerminalFixture : IAsyncLifetime
     /// </summary>
     public Product Egg { get; private set; } = default!;
 
+    public Customer Customer { get; private set; } = default!;
+
+    /// <summary>
+    /// The customer's order ("EC"): lines 10 (3 units) and 20 (4 units) of <see cref="Egg"/>.
+    /// </summary>
+    public Document CustomerOrder { get; private set; } = default!;
+
     public async Task InitializeAsync()
     {
         App = ServerApp.Build([
@@ -97,6 +104,20 @@ public sealed class ScanTerminalFixture : IAsyncLifetime
             DocumentId = movement.Id, DocumentLineId = line.Id, ProductId = Egg.Id, UOMId = UOM.BaseUnitId, UOMFactor = 1, Quantity = 5,
             DestinationLocationId = WarehouseB.Id,
         });
+
+        var orderType = Row(new DocumentType { Code = "EC", Description = "Encomenda de cliente", OperationType = Shared.Common.Enums.OperationTypeCode.Outgoing });
+        Customer = Row(new Customer { Code = "C1", Name = "Cliente 1" });
+        var address = Row(new CustomerAddress { CustomerId = Customer.Id, Name = "Armazém do cliente" });
+        CustomerOrder = Row(new Document
+        {
+            DocumentTypeId = orderType.Id, DocumentStatusId = db.Set<DocumentStatus>().Single(t => t.Code == "open").Id,
+            SeriesId = Series.Id, Date = now, Barcode = "EC T1/1", CustomerId = Customer.Id, DeliveryCustomerAddressId = address.Id,
+            CustomerDocumentReference = "PO-77",
+        });
+        foreach (var (number, quantity) in new[] { (10, 3m), (20, 4m) })
+        {
+            Row(new DocumentLine { DocumentId = CustomerOrder.Id, LineNumber = number, ProductId = Egg.Id, UOMId = UOM.BaseUnitId, UOMFactor = 1, Quantity = quantity });
+        }
 
         await db.SaveChangesAsync();
     }

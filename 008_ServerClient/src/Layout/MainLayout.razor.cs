@@ -259,7 +259,8 @@ namespace Server.Client.Layout
         private async Task OnDisconnected()
         {
             isConnected = false;
-            StateHasChanged();
+            // A lost connection is reported from the socket's thread, outside the component's dispatcher.
+            await InvokeAsync(StateHasChanged);
             await Task.CompletedTask;
         }
 

@@ -26,11 +26,14 @@ public partial class DBDocumentService
             foreach (var line in document.DocumentLines ?? [])
             {
                 line.DocumentId = document.Id;
+                line.Document = document;
                 await UpsertRowAsync(line, now);
                 foreach (var allocation in line.DocumentLineAllocations ?? [])
                 {
                     allocation.DocumentLineId = line.Id;
+                    allocation.DocumentLine = line;
                     allocation.DocumentId = document.Id;
+                    allocation.Document = document;
                     await UpsertRowAsync(allocation, now);
                 }
             }
@@ -38,6 +41,7 @@ public partial class DBDocumentService
             foreach (var allocation in document.PackagingMaterialAllocations ?? [])
             {
                 allocation.DocumentId = document.Id;
+                allocation.Document = document;
                 await UpsertRowAsync(allocation, now);
             }
 

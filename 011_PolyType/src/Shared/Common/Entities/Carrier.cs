@@ -68,5 +68,5 @@ public class Carrier : BaseDbEntity
     /// </summary>
     [EntityActionComputedProperty]
     [NotMapped]
-    public required CarrierType CarrierType { get; init; }
+    public required CarrierType? CarrierType { get; init; }
 }
