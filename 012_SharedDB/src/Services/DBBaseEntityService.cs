@@ -33,6 +33,40 @@ public abstract class DBBaseEntityService<T> where T : BaseDbEntity
         return await _repository.FindByIdAsync(id, PrepareIncludes(includes));
     }
 
+    public virtual async Task<List<T>> GetAllAsync(string[]? includes = null, bool includeDeleted = false)
+    {
+        return await _repository.GetAllAsync(PrepareIncludes(includes), includeDeleted);
+    }
+
+    /// <summary>
+    ///     Soft-deletes the entity.
+    /// </summary>
+    public virtual async Task<bool> DeleteAsync(T entity)
+    {
+        await _repository.DeleteAsync(entity);
+        return true;
+    }
+
+    public virtual async Task<T?> GetFirstAsync()
+    {
+        return await _repository.GetFirstAsync();
+    }
+
+    public virtual async Task<T?> GetLastAsync()
+    {
+        return await _repository.GetLastAsync();
+    }
+
+    public virtual async Task<T?> GetNextAsync(Guid currentId)
+    {
+        return await _repository.GetNextAsync(currentId);
+    }
+
+    public virtual async Task<T?> GetPreviousAsync(Guid currentId)
+    {
+        return await _repository.GetPreviousAsync(currentId);
+    }
+
     public virtual async Task<Guid> AddAsync(T entity)
     {
         var saved = await _repository.AddAsync(entity);

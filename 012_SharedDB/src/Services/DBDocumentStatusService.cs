@@ -19,9 +19,4 @@ public class DBDocumentStatusService : DBBaseEntityService<DocumentStatus>, IDoc
         IEntityEventStore entityEventStore) : base(dbContext, repository, entityEventStore)
     {
     }
-
-    public async Task<List<DocumentStatus>> GetAllAsync(string[]? includes = null, bool includeDeleted = false)
-    {
-        return await _repository.GetAllAsync(PrepareIncludes(includes), includeDeleted);
-    }
 }

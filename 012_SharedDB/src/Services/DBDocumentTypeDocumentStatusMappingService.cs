@@ -21,10 +21,4 @@ public class DBDocumentTypeDocumentStatusMappingService : DBBaseEntityService<Do
         : base(dbContext, repository, entityEventStore)
     {
     }
-
-    public async Task<List<DocumentTypeDocumentStatusMapping>> GetAllAsync(string[]? includes = null,
-        bool includeDeleted = false)
-    {
-        return await _repository.GetAllAsync(PrepareIncludes(includes), includeDeleted);
-    }
 }

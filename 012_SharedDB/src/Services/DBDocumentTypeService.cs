@@ -19,9 +19,4 @@ public class DBDocumentTypeService : DBBaseEntityService<DocumentType>, IDocumen
         IEntityEventStore entityEventStore) : base(dbContext, repository, entityEventStore)
     {
     }
-
-    public async Task<List<DocumentType>> GetAllAsync(string[]? includes = null, bool includeDeleted = false)
-    {
-        return await _repository.GetAllAsync(PrepareIncludes(includes), includeDeleted);
-    }
 }

@@ -19,9 +19,4 @@ public class DBEggProductionSystemService : DBBaseEntityService<EggProductionSys
         IEntityEventStore entityEventStore) : base(dbContext, repository, entityEventStore)
     {
     }
-
-    public async Task<List<EggProductionSystem>> GetAllAsync(string[]? includes = null, bool includeDeleted = false)
-    {
-        return await _repository.GetAllAsync(PrepareIncludes(includes), includeDeleted);
-    }
 }

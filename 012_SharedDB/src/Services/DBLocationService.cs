@@ -29,30 +29,4 @@ public class DBLocationService : DBBaseEntityService<Location>, ILocationService
     {
         return await _locationRepository.GetAllAsync(filter, PrepareIncludes(includes), includeInactive);
     }
-
-    public async Task<bool> DeleteAsync(Location location)
-    {
-        await _repository.DeleteAsync(location);
-        return true;
-    }
-
-    public async Task<Location?> GetFirstAsync()
-    {
-        return await _repository.GetFirstAsync();
-    }
-
-    public async Task<Location?> GetLastAsync()
-    {
-        return await _repository.GetLastAsync();
-    }
-
-    public async Task<Location?> GetNextAsync(Guid currentId)
-    {
-        return await _repository.GetNextAsync(currentId);
-    }
-
-    public async Task<Location?> GetPreviousAsync(Guid currentId)
-    {
-        return await _repository.GetPreviousAsync(currentId);
-    }
 }

@@ -20,11 +20,6 @@ public class DBTradeLotService : DBBaseEntityService<TradeLot>, ITradeLotService
     {
     }
 
-    public async Task<List<TradeLot>> GetAllAsync(string[]? includes = null, bool includeInactive = false)
-    {
-        return await _repository.GetAllAsync(PrepareIncludes(includes), includeInactive);
-    }
-
     public async Task<TradeLot?> FindByCodeAsync(string code)
     {
         return await _repository.FindByAsync(t => t.Code, code);

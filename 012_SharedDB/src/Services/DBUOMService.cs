@@ -20,11 +20,6 @@ public class DBUOMService : DBBaseEntityService<UOM>, IUOMService
     {
     }
 
-    public async Task<List<UOM>> GetAllAsync(string[]? includes = null, bool includeDeleted = false)
-    {
-        return await _repository.GetAllAsync(PrepareIncludes(includes), includeDeleted);
-    }
-
     /// <summary>
     ///     The base unit row is seeded with the database; its absence is an installation fault.
     /// </summary>
