@@ -18,14 +18,23 @@ public sealed class ServerFixture : IAsyncLifetime
 
     public async Task InitializeAsync()
     {
-        App = ServerApp.Build([
+        App = await StartServerAsync(_dbPath);
+        Port = new Uri(App.Urls.First()).Port;
+    }
+
+    /// <summary>
+    /// The real Server on a free loopback port, with its database in the given SQLite file.
+    /// </summary>
+    public static async Task<WebApplication> StartServerAsync(string dbPath)
+    {
+        var app = ServerApp.Build([
             "--Urls=http://127.0.0.1:0",
-            $"--ConnectionStrings:Default=Data Source={_dbPath}",
+            $"--ConnectionStrings:Default=Data Source={dbPath}",
             "--Logging:LogLevel:Default=Warning"
         ]);
-        await ServerApp.InitializeDatabaseAsync(App.Services);
-        await App.StartAsync();
-        Port = new Uri(App.Urls.First()).Port;
+        await ServerApp.InitializeDatabaseAsync(app.Services);
+        await app.StartAsync();
+        return app;
     }
 
     /// <summary>

@@ -6,6 +6,7 @@ using Microsoft.Data.Sqlite;
 using Microsoft.Extensions.DependencyInjection;
 using MudBlazor.Services;
 using Server;
+using Server.Tests;
 using Shared.Client.Interfaces;
 using Shared.Common.Entities;
 using Shared.Data.DbContexts;
@@ -53,13 +54,7 @@ public sealed class ScanTerminalFixture : IAsyncLifetime
 
     public async Task InitializeAsync()
     {
-        App = ServerApp.Build([
-            "--Urls=http://127.0.0.1:0",
-            $"--ConnectionStrings:Default=Data Source={_dbPath}",
-            "--Logging:LogLevel:Default=Warning"
-        ]);
-        await ServerApp.InitializeDatabaseAsync(App.Services);
-        await App.StartAsync();
+        App = await ServerFixture.StartServerAsync(_dbPath);
         Port = new Uri(App.Urls.First()).Port;
 
         await using var scope = App.Services.CreateAsyncScope();
