@@ -23,8 +23,8 @@ public partial class ApiHub
         Use((ICustomerRepository r) => r.GetUpdatedSinceAsync(lastUpdatedAt, includes, includeInactive));
 
     public Task<PaginatedResult<Customer>> Customer_GetPaginatedAsync(int pageNumber, int pageSize, string searchTerm, CustomerFilter filter, string[] exclude) =>
-        Use(async (ICustomerRepository r) => Paged(await r.GetPaginatedAsync(pageNumber, pageSize, searchTerm, filter, exclude),
-            await r.GetCountAsync(searchTerm), pageNumber, pageSize));
+        Use(async (ICustomerRepository r) => await PagedAsync(await r.GetCountAsync(searchTerm, filter), pageNumber, pageSize,
+            page => r.GetPaginatedAsync(page, pageSize, searchTerm, filter, exclude)));
 
     /// <summary>
     /// A page of the customers matching the search, ordered by the named properties.
@@ -46,7 +46,8 @@ public partial class ApiHub
             }
 
             var all = (ordered ?? items).ToList();
-            return Paged(all.Skip((Math.Max(pageNumber, 1) - 1) * pageSize).Take(pageSize).ToList(), all.Count, pageNumber, pageSize);
+            return await PagedAsync(all.Count, pageNumber, pageSize,
+                page => Task.FromResult(all.Skip((page - 1) * pageSize).Take(pageSize).ToList()));
         });
 
     public Task<Customer> Customer_GetFirstAsync(List<OrderCriterion<Customer>> orders, string[] exclude) =>

@@ -22,11 +22,16 @@ public partial class ApiHub
     public Task<List<Carrier>> Carrier_GetUpdatedSinceAsync(DateTime lastUpdatedAt, string[]? includes = null, bool includeInactive = false) =>
         Use((ICarrierRepository r) => r.GetUpdatedSinceAsync(lastUpdatedAt, includes, includeInactive));
 
+    public Task<Guid> Carrier_SaveAsync(Carrier carrier) => Use((ICarrierRepository r) => SaveAsync(r, carrier));
+
+    public Task<SaveManyResult> Carrier_SaveManyAsync(List<Carrier> carriers) =>
+        Use((ICarrierRepository r) => SaveManyAsync(r, carriers));
+
     /// <summary>
     /// The company using the program (the first row of its table).
     /// </summary>
     public async Task<Company> Company_GetAsync() =>
-        (await Use((ICompanyRepository r) => r.GetAllAsync())).FirstOrDefault()!;
+        (await Use((ICompanyRepository r) => r.GetAllAsync([nameof(Company.Country)]))).FirstOrDefault()!;
 
     public Task<List<Driver>> Driver_GetAllAsync(string[]? includes = null, bool includeInactive = false) =>
         Use((IDriverRepository r) => r.GetAllAsync(includes, includeInactive));

@@ -81,8 +81,10 @@ public partial class ApiHub
     #region Carrier, company
 
     public Task<PaginatedResult<Carrier>> Carrier_GetPaginated2Async(int pageNumber, int pageSize, string? searchTerm,
-        List<OrderCriterion<Carrier>>? orderCriteria = null, string[]? includes = null) =>
-        Use((ICarrierRepository r) => PaginatedAsync(r, pageNumber, pageSize, searchTerm, includes));
+        List<SerializableOrderCriterion>? orderCriteria = null, string[]? includes = null) =>
+        Use(async (ICarrierRepository r) => await PagedAsync(await r.GetCountAsync(searchTerm), pageNumber, pageSize,
+            page => r.GetPaginatedAsync(page, pageSize, searchTerm, null, includes,
+                orderCriteria?.Select(c => c.ToOrderCriterion<Carrier>()).ToList())));
 
     public Task<bool> Carrier_DeleteAsync(Carrier carrier) => Use((ICarrierRepository r) => DeleteAsync(r, carrier));
 

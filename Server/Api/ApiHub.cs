@@ -61,18 +61,28 @@ public partial class ApiHub(IServiceScopeFactory scopeFactory, DocumentLeases le
     private static async Task<PaginatedResult<T>> PaginatedAsync<T>(IBaseEntityRepository<T> repository, int pageNumber,
         int pageSize, string? search, string[]? includes) where T : BaseDbEntity
     {
-        return Paged(await repository.GetPaginatedAsync(pageNumber, pageSize, search, includes),
-            await repository.GetCountAsync(search), pageNumber, pageSize);
+        return await PagedAsync(await repository.GetCountAsync(search), pageNumber, pageSize,
+            page => repository.GetPaginatedAsync(page, pageSize, search, includes));
     }
 
-    private static PaginatedResult<T> Paged<T>(List<T> items, int totalItems, int pageNumber, int pageSize) => new()
+    /// <summary>
+    /// The page shown and labelled: page -1 and pages past the end are the last page, pages below 1 the first (an
+    /// empty list has one empty page).
+    /// </summary>
+    private static async Task<PaginatedResult<T>> PagedAsync<T>(int totalItems, int pageNumber, int pageSize,
+        Func<int, Task<List<T>>> items)
     {
-        Items = items,
-        TotalItems = totalItems,
-        PageSize = pageSize,
-        CurrentPage = pageNumber,
-        TotalPages = pageSize > 0 ? (int)Math.Ceiling(totalItems / (double)pageSize) : 0,
-    };
+        var totalPages = Math.Max(1, pageSize > 0 ? (int)Math.Ceiling(totalItems / (double)pageSize) : 0);
+        var page = pageNumber == -1 ? totalPages : Math.Clamp(pageNumber, 1, totalPages);
+        return new()
+        {
+            Items = await items(page),
+            TotalItems = totalItems,
+            PageSize = pageSize,
+            CurrentPage = page,
+            TotalPages = totalPages,
+        };
+    }
 
     /// <summary>
     /// Adds the entities that are new (no Id, or an Id the table doesn't hold) and updates the others.

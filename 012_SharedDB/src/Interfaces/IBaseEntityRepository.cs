@@ -99,8 +99,16 @@ public interface IBaseEntityRepository<T, TFilter> : IBaseEntityRepository<T>
     Task<List<T>> GetUpdatedSinceAsync(DateTime lastUpdatedAt, TFilter? filter, string[]? includes = null,
         bool includeDeleted = false);
 
+    /// <summary>
+    ///     One page (1-based) of the filtered rows matching the search, in the given order (default order when none).
+    /// </summary>
     Task<List<T>> GetPaginatedAsync(int pageNumber, int pageSize, string? search = null, TFilter? filter = null,
-        string[]? includes = null);
+        string[]? includes = null, List<OrderCriterion<T>>? orderCriteria = null);
+
+    /// <summary>
+    ///     Number of the filtered rows matching the search.
+    /// </summary>
+    Task<int> GetCountAsync(string? search, TFilter? filter);
 
     Task<DateTime?> GetLastUpdatedAtAsync(TFilter? filter = null, bool includeDeleted = false);
 }

@@ -469,10 +469,15 @@ public abstract class DBBaseEntityRepository<T, TFilter> : DBBaseEntityRepositor
     }
 
     public virtual async Task<List<T>> GetPaginatedAsync(int pageNumber, int pageSize, string? search = null,
-        TFilter? filter = null, string[]? includes = null)
+        TFilter? filter = null, string[]? includes = null, List<OrderCriterion<T>>? orderCriteria = null)
     {
-        var query = ApplyOrder(ApplySearch(ApplyFilters(Query(false), filter), search), null);
+        var query = ApplyOrder(ApplySearch(ApplyFilters(Query(false), filter), search), orderCriteria);
         return await ToListAsync(Page(query, pageNumber, pageSize), includes, false);
+    }
+
+    public virtual async Task<int> GetCountAsync(string? search, TFilter? filter)
+    {
+        return await ApplySearch(ApplyFilters(Query(false), filter), search).CountAsync();
     }
 
     public virtual async Task<DateTime?> GetLastUpdatedAtAsync(TFilter? filter = null, bool includeDeleted = false)

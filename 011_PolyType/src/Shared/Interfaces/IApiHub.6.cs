@@ -30,6 +30,16 @@ public partial interface IApiHub
 
     Task<List<Carrier>> Carrier_GetUpdatedSinceAsync(DateTime lastUpdatedAt, string[]? includes = null, bool includeInactive = false);
 
+    /// <summary>
+    /// Adds a carrier without an Id, updates one with an Id; returns its Id.
+    /// </summary>
+    Task<Guid> Carrier_SaveAsync(Carrier carrier);
+
+    /// <summary>
+    /// Adds the carriers that are new and updates the others (the Backoffice's import).
+    /// </summary>
+    Task<SaveManyResult> Carrier_SaveManyAsync(List<Carrier> carriers);
+
     #endregion
 
     #region Company

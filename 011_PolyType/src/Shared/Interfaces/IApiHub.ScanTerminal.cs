@@ -60,10 +60,11 @@ public partial interface IApiHub
     Task<Location?> Location_GetPreviousAsync(Guid currentId, List<OrderCriterion<Location>>? orderCriteria = null, string[]? includes = null);
 
     /// <summary>
-    /// One page (1-based) of carriers matching the search text.
+    /// One page (1-based; -1 or past the end: the last) of carriers matching the search text, ordered by the named
+    /// members.
     /// </summary>
     Task<PaginatedResult<Carrier>> Carrier_GetPaginated2Async(int pageNumber, int pageSize, string? searchTerm,
-        List<OrderCriterion<Carrier>>? orderCriteria = null, string[]? includes = null);
+        List<SerializableOrderCriterion>? orderCriteria = null, string[]? includes = null);
 
     Task<bool> Carrier_DeleteAsync(Carrier carrier);
 

@@ -17,5 +17,10 @@ public interface ICarrierService
     Task<PaginatedResult<Carrier>> GetPaginated2Async(int pageNumber, int pageSize, string? searchTerm,
         List<OrderCriterion<Carrier>>? orderCriteria, params string[] includes);
 
+    /// <summary>
+    /// Adds a carrier without an Id, updates one with an Id; returns its Id.
+    /// </summary>
+    Task<Guid> SaveAsync(Carrier carrier);
+
     Task<bool> DeleteAsync(Carrier carrier);
 }

@@ -11,7 +11,7 @@ public static class ModelCollectionExtensions
     /// Fills <paramref name="target"/> with one model per entity of <paramref name="source"/> and
     /// from then on mirrors every change of <paramref name="target"/> (add, remove, replace, move,
     /// clear) back onto <paramref name="source"/>, so the owner's entity keeps the same children, in
-    /// the same order, as its model. Each change marks the owner as changed.
+    /// the same order, as its model. Each change marks the owner as changed; disposing the owner ends the mirror.
     /// </summary>
     public static void SyncCollection<TOwnerEntity, TEntity, TModel>(
         this BaseEntityModel<TOwnerEntity> owner,
@@ -28,7 +28,7 @@ public static class ModelCollectionExtensions
             target.Add(factory(entity));
         }
 
-        target.CollectionChanged += (_, _) =>
+        NotifyCollectionChangedEventHandler mirror = (_, _) =>
         {
             source.Clear();
             foreach (var model in target)
@@ -38,5 +38,7 @@ public static class ModelCollectionExtensions
 
             owner.IsChanged = true;
         };
+        target.CollectionChanged += mirror;
+        owner.OnDispose(() => target.CollectionChanged -= mirror);
     }
 }

@@ -8,11 +8,13 @@ namespace Shared.Common.Models;
 /// Observable view over one entity. Properties of the derived models read and write the wrapped
 /// entity, so GetEntity always returns the entity with every change made through the model.
 /// </summary>
-public abstract class BaseEntityModel<TEntity> : ObservableObject where TEntity : BaseDbEntity
+public abstract class BaseEntityModel<TEntity> : ObservableObject, IDisposable where TEntity : BaseDbEntity
 {
     protected TEntity _entity;
 
     private bool _isChanged;
+
+    private readonly List<Action> _releases = [];
 
     protected BaseEntityModel() : this(Activator.CreateInstance<TEntity>())
     {
@@ -35,6 +37,21 @@ public abstract class BaseEntityModel<TEntity> : ObservableObject where TEntity 
     }
 
     public TEntity GetEntity() => _entity;
+
+    /// <summary>
+    /// Undoes the subscriptions the model made (its collection mirrors), so a model the screen replaced no longer
+    /// writes to its entity.
+    /// </summary>
+    public void Dispose()
+    {
+        _releases.ForEach(release => release());
+        _releases.Clear();
+    }
+
+    /// <summary>
+    /// Keeps what <see cref="Dispose"/> undoes.
+    /// </summary>
+    internal void OnDispose(Action release) => _releases.Add(release);
 
     protected override void OnPropertyChanged(PropertyChangedEventArgs e)
     {

@@ -11,4 +11,40 @@ public class CompanyModel : BaseEntityModel<Company, CompanyModel>
     public CompanyModel(Company company) : base(company)
     {
     }
+
+    public string VatNumber
+    {
+        get => _entity.VatNumber;
+        set => SetEntityProperty(_entity.VatNumber, value, (e, v) => e.VatNumber = v);
+    }
+
+    public string Name
+    {
+        get => _entity.Name;
+        set => SetEntityProperty(_entity.Name, value, (e, v) => e.Name = v);
+    }
+
+    public string? Address
+    {
+        get => _entity.Address;
+        set => SetEntityProperty(_entity.Address, value, (e, v) => e.Address = v);
+    }
+
+    public string? City
+    {
+        get => _entity.City;
+        set => SetEntityProperty(_entity.City, value, (e, v) => e.City = v);
+    }
+
+    public string? PostalCode
+    {
+        get => _entity.PostalCode;
+        set => SetEntityProperty(_entity.PostalCode, value, (e, v) => e.PostalCode = v);
+    }
+
+    public Country? Country
+    {
+        get => _entity.Country;
+        set => SetEntityProperty(_entity.Country, value, (e, v) => { e.Country = v; e.CountryId = v?.Id; });
+    }
 }

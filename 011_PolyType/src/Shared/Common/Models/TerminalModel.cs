@@ -4,7 +4,14 @@ namespace Shared.Common.Models;
 
 public class TerminalModel : BaseEntityModel<Terminal, TerminalModel>
 {
-    public TerminalModel()
+    /// <summary>
+    /// A new terminal: no printer and no report chosen yet (empty names; their columns take no null).
+    /// </summary>
+    public TerminalModel() : this(new Terminal
+    {
+        DocumentPrinter = "", DocumentReport = "", PalletLabelPrinter = "", PalletLabelReport = "",
+        ExpPalletLabelPrinter = "", ExpPalletLabelReport = "", PackagingLabelPrinter = "", PackagingLabelReport = ""
+    })
     {
     }
 
@@ -97,17 +104,65 @@ public class TerminalModel : BaseEntityModel<Terminal, TerminalModel>
 
     public Guid? DocumentPrinterTerminalId => _entity.DocumentPrinterTerminalId;
 
+    public string DocumentReport
+    {
+        get => _entity.DocumentReport;
+        set => SetEntityProperty(_entity.DocumentReport, value, (e, v) => e.DocumentReport = v);
+    }
+
+    public int DocumentNumCopies
+    {
+        get => _entity.DocumentNumCopies;
+        set => SetEntityProperty(_entity.DocumentNumCopies, value, (e, v) => e.DocumentNumCopies = v);
+    }
+
     public string PalletLabelPrinter => _entity.PalletLabelPrinter;
 
     public Guid? PalletLabelPrinterTerminalId => _entity.PalletLabelPrinterTerminalId;
+
+    public string PalletLabelReport
+    {
+        get => _entity.PalletLabelReport;
+        set => SetEntityProperty(_entity.PalletLabelReport, value, (e, v) => e.PalletLabelReport = v);
+    }
+
+    public int PalletLabelNumCopies
+    {
+        get => _entity.PalletLabelNumCopies;
+        set => SetEntityProperty(_entity.PalletLabelNumCopies, value, (e, v) => e.PalletLabelNumCopies = v);
+    }
 
     public string ExpPalletLabelPrinter => _entity.ExpPalletLabelPrinter;
 
     public Guid? ExpPalletLabelPrinterTerminalId => _entity.ExpPalletLabelPrinterTerminalId;
 
+    public string ExpPalletLabelReport
+    {
+        get => _entity.ExpPalletLabelReport;
+        set => SetEntityProperty(_entity.ExpPalletLabelReport, value, (e, v) => e.ExpPalletLabelReport = v);
+    }
+
+    public int ExpPalletLabelNumCopies
+    {
+        get => _entity.ExpPalletLabelNumCopies;
+        set => SetEntityProperty(_entity.ExpPalletLabelNumCopies, value, (e, v) => e.ExpPalletLabelNumCopies = v);
+    }
+
     public string PackagingLabelPrinter => _entity.PackagingLabelPrinter;
 
     public Guid? PackagingLabelPrinterTerminalId => _entity.PackagingLabelPrinterTerminalId;
+
+    public string PackagingLabelReport
+    {
+        get => _entity.PackagingLabelReport;
+        set => SetEntityProperty(_entity.PackagingLabelReport, value, (e, v) => e.PackagingLabelReport = v);
+    }
+
+    public int PackagingLabelNumCopies
+    {
+        get => _entity.PackagingLabelNumCopies;
+        set => SetEntityProperty(_entity.PackagingLabelNumCopies, value, (e, v) => e.PackagingLabelNumCopies = v);
+    }
 
     /// <summary>
     /// Every terminal but a handheld one works at a fixed location.
