@@ -31,6 +31,9 @@ public static class ServerApp
         AddImplementations(builder.Services, typeof(DBUserRepository).Assembly, "Shared.DB.Interfaces");
         AddImplementations(builder.Services, typeof(DBUserRepository).Assembly, "Shared.Interfaces");
         builder.Services.AddSingleton<Shared.Events.Interfaces.IEntityEventStore, Shared.Events.Services.EntityEventStore>();
+        // The report files, kept as a list in the folder ReportsDirectory names (data/Reports by default).
+        builder.Services.AddSingleton<Reporting.Interfaces.IReportFileService>(new Shared.Services.LocalReportFileService(
+            Path.GetFullPath(builder.Configuration["ReportsDirectory"] ?? "data/Reports")));
         // DBProductionRunService takes the replenishment check (011, no interface) by its class.
         builder.Services.AddScoped<Shared.Common.Services.ProductionReplenishmentService>();
 

@@ -1,7 +1,6 @@
 using System.Reflection;
 using BarnEntry.Configuration;
 using BarnEntry.Managers;
-using BarnEntry.Services;
 using Microsoft.Data.Sqlite;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Extensions.Configuration;
@@ -74,7 +73,8 @@ public static class BarnEntryApp
         services.AddSingleton<VelopackService>();
         services.AddTransient<IEggProducerService, EggProducerService>();
         services.AddTransient<StockMovementHelperService>();
-        services.AddSingleton<IReportFileService, LocalReportFileService>();
+        services.AddSingleton<IReportFileService>(sp =>
+            new LocalReportFileService(sp.GetRequiredService<AppHelperService>().PermanentReportsDirectory));
 
         services.AddSingleton<SettingsManager>();
         services.AddSingleton<SessionManager>();

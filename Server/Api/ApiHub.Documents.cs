@@ -155,10 +155,10 @@ public partial class ApiHub
     }
 
     /// <summary>
-    /// The report files the Server hands out. The Server keeps none: no report engine is served here (see README).
+    /// The report files the Server keeps (its <c>IReportFileService</c>; the Backoffice manages them).
     /// </summary>
     public Task<List<ReportFile>> ReportFile_GetAllAsync(bool includeInternal = false) =>
-        Task.FromResult(new List<ReportFile>());
+        Use((Reporting.Interfaces.IReportFileService s) => s.GetAllAsync(includeInternal));
 
     #endregion
 }

@@ -23,13 +23,15 @@ public sealed class ServerFixture : IAsyncLifetime
     }
 
     /// <summary>
-    /// The real Server on a free loopback port, with its database in the given SQLite file.
+    /// The real Server on a free loopback port, with its database in the given SQLite file (its report files in a
+    /// folder named after it).
     /// </summary>
     public static async Task<WebApplication> StartServerAsync(string dbPath)
     {
         var app = ServerApp.Build([
             "--Urls=http://127.0.0.1:0",
             $"--ConnectionStrings:Default=Data Source={dbPath}",
+            $"--ReportsDirectory={dbPath}-reports",
             "--Logging:LogLevel:Default=Warning"
         ]);
         await ServerApp.InitializeDatabaseAsync(app.Services);
@@ -54,5 +56,7 @@ public sealed class ServerFixture : IAsyncLifetime
         await App.DisposeAsync();
         SqliteConnection.ClearAllPools();
         File.Delete(_dbPath);
+        if (Directory.Exists($"{_dbPath}-reports"))
+            Directory.Delete($"{_dbPath}-reports", true);
     }
 }

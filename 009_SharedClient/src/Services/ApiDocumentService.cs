@@ -1,20 +1,24 @@
 using Shared.Client.Interfaces;
 using Shared.Common.Entities;
 using Shared.Common.Filters;
+using Shared.Events.Interfaces;
 using Shared.Interfaces;
 
 namespace Shared.Client.Services
 {
     /// <summary>
-    /// Client-side document service: each call goes to the Server's hub.
+    /// Client-side document service: each call goes to the Server's hub, and each write raises
+    /// an entity event so listeners can refresh.
     /// </summary>
     public class ApiDocumentService : IDocumentService
     {
         private readonly IApiClient _apiClient;
+        private readonly IEntityEventStore _entityEventStore;
 
-        public ApiDocumentService(IApiClient apiClient)
+        public ApiDocumentService(IApiClient apiClient, IEntityEventStore entityEventStore)
         {
             _apiClient = apiClient;
+            _entityEventStore = entityEventStore;
         }
 
         public async Task<Document?> FindByIdAsync(Guid id, string[]? includes = null)
@@ -54,7 +58,7 @@ namespace Shared.Client.Services
 
         public async Task<Guid> SaveDocumentAsync(Document document)
         {
-            return await _apiClient.Hub.Document_SaveDocumentAsync(document);
+            return await _entityEventStore.SaveAndRaiseAsync(document, _apiClient.Hub.Document_SaveDocumentAsync);
         }
     }
 }

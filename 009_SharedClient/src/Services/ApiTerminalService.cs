@@ -1,19 +1,23 @@
 using Shared.Client.Interfaces;
 using Shared.Common.Entities;
+using Shared.Events.Interfaces;
 using Shared.Interfaces;
 
 namespace Shared.Client.Services
 {
     /// <summary>
-    /// Client-side terminal service: each call goes to the Server's hub.
+    /// Client-side terminal service: each call goes to the Server's hub, and each write raises
+    /// an entity event so listeners can refresh.
     /// </summary>
     public class ApiTerminalService : ITerminalService
     {
         private readonly IApiClient _apiClient;
+        private readonly IEntityEventStore _entityEventStore;
 
-        public ApiTerminalService(IApiClient apiClient)
+        public ApiTerminalService(IApiClient apiClient, IEntityEventStore entityEventStore)
         {
             _apiClient = apiClient;
+            _entityEventStore = entityEventStore;
         }
 
         public async Task<List<Terminal>> GetAllAsync(string[]? includes = null, bool includeInactive = false)
@@ -33,12 +37,12 @@ namespace Shared.Client.Services
 
         public async Task<Guid> SaveAsync(Terminal terminal)
         {
-            return await _apiClient.Hub.Terminal_SaveAsync(terminal);
+            return await _entityEventStore.SaveAndRaiseAsync(terminal, _apiClient.Hub.Terminal_SaveAsync);
         }
 
         public async Task<bool> DeleteAsync(Terminal terminal)
         {
-            return await _apiClient.Hub.Terminal_DeleteAsync(terminal);
+            return await _entityEventStore.DeleteAndRaiseAsync(terminal, _apiClient.Hub.Terminal_DeleteAsync);
         }
 
         public async Task<Terminal?> GetFirstAsync()

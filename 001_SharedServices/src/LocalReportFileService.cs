@@ -1,22 +1,21 @@
 using System.Text.Json;
 using Reporting.Interfaces;
 using Shared.Common.Entities;
-using Shared.Services;
 
-namespace BarnEntry.Services;
+namespace Shared.Services;
 
 /// <summary>
-/// The terminal's own list of report files, kept as reports.json in the permanent reports folder; the terminal
-/// sync replaces it with the Server's list.
+/// A list of report files kept as reports.json in a reports folder: the terminal's own (its permanent reports
+/// folder, replaced with the Server's list by the terminal sync) and the Server's (next to its database).
 /// </summary>
 public class LocalReportFileService : IReportFileService
 {
     private readonly string _indexPath;
     private readonly SemaphoreSlim _lock = new(1, 1);
 
-    public LocalReportFileService(AppHelperService appHelperService)
+    public LocalReportFileService(string reportsDirectory)
     {
-        _indexPath = Path.Join(appHelperService.PermanentReportsDirectory, "reports.json");
+        _indexPath = Path.Join(reportsDirectory, "reports.json");
     }
 
     public async Task<List<ReportFile>> GetAllAsync(bool includeInternal = false)
@@ -34,8 +33,16 @@ public class LocalReportFileService : IReportFileService
         return (await GetAllAsync(includeInternal)).FirstOrDefault(r => r.Id == id);
     }
 
+    /// <summary>
+    /// A report file without an Id is keyed by its name (as duplicate and rename key theirs).
+    /// </summary>
     public async Task<ReportFile> AddAsync(ReportFile reportFile)
     {
+        if (string.IsNullOrEmpty(reportFile.Id))
+        {
+            reportFile.Id = reportFile.Name;
+        }
+
         await ChangeAsync(list => list.Add(reportFile));
         return reportFile;
     }
@@ -96,6 +103,7 @@ public class LocalReportFileService : IReportFileService
         {
             var list = await ReadAsync();
             change(list);
+            Directory.CreateDirectory(Path.GetDirectoryName(_indexPath)!);
             await File.WriteAllTextAsync(_indexPath, JsonSerializer.Serialize(list));
         }
         finally
