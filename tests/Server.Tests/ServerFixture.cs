@@ -1,6 +1,8 @@
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Data.Sqlite;
+using Microsoft.EntityFrameworkCore;
 using Shared.Client.Services;
+using Shared.Common.Entities;
 using Xunit;
 
 namespace Server.Tests;
@@ -37,6 +39,23 @@ public sealed class ServerFixture : IAsyncLifetime
         await ServerApp.InitializeDatabaseAsync(app.Services);
         await app.StartAsync();
         return app;
+    }
+
+    /// <summary>
+    /// Adds a row with a new Id and timestamps to the context; required text columns the test doesn't care about are
+    /// left empty.
+    /// </summary>
+    public static T Row<T>(DbContext db, T entity) where T : BaseDbEntity
+    {
+        foreach (var property in typeof(T).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite))
+        {
+            property.SetValue(entity, property.GetValue(entity) ?? string.Empty);
+        }
+
+        entity.Id = Guid.NewGuid();
+        entity.CreatedAt = entity.UpdatedAt = DateTime.UtcNow;
+        db.Add(entity);
+        return entity;
     }
 
     /// <summary>

@@ -60,20 +60,7 @@ public sealed class ScanTerminalFixture : IAsyncLifetime
         await using var scope = App.Services.CreateAsyncScope();
         var db = scope.ServiceProvider.GetRequiredService<AppDbContext>();
         var now = DateTime.UtcNow;
-        T Row<T>(T entity) where T : BaseDbEntity
-        {
-            // Required text columns the test doesn't care about are left empty.
-            foreach (var property in typeof(T).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite))
-            {
-                property.SetValue(entity, property.GetValue(entity) ?? string.Empty);
-            }
-
-            entity.Id = Guid.NewGuid();
-            entity.CreatedAt = now;
-            entity.UpdatedAt = now;
-            db.Add(entity);
-            return entity;
-        }
+        T Row<T>(T entity) where T : BaseDbEntity => ServerFixture.Row(db, entity);
 
         var handheldType = db.Set<TerminalType>().Single(t => t.Code == "handheld");
         Series = Row(new Series { Code = "T1", Name = "Série T1" });
