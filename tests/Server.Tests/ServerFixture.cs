@@ -1,6 +1,8 @@
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Data.Sqlite;
+using Microsoft.EntityFrameworkCore;
 using Shared.Client.Services;
+using Shared.Common.Entities;
 using Xunit;
 
 namespace Server.Tests;
@@ -23,18 +25,37 @@ public sealed class ServerFixture : IAsyncLifetime
     }
 
     /// <summary>
-    /// The real Server on a free loopback port, with its database in the given SQLite file.
+    /// The real Server on a free loopback port, with its database in the given SQLite file (its report files in a
+    /// folder named after it).
     /// </summary>
     public static async Task<WebApplication> StartServerAsync(string dbPath)
     {
         var app = ServerApp.Build([
             "--Urls=http://127.0.0.1:0",
             $"--ConnectionStrings:Default=Data Source={dbPath}",
+            $"--ReportsDirectory={dbPath}-reports",
             "--Logging:LogLevel:Default=Warning"
         ]);
         await ServerApp.InitializeDatabaseAsync(app.Services);
         await app.StartAsync();
         return app;
+    }
+
+    /// <summary>
+    /// Adds a row with a new Id and timestamps to the context; required text columns the test doesn't care about are
+    /// left empty.
+    /// </summary>
+    public static T Row<T>(DbContext db, T entity) where T : BaseDbEntity
+    {
+        foreach (var property in typeof(T).GetProperties().Where(p => p.PropertyType == typeof(string) && p.CanWrite))
+        {
+            property.SetValue(entity, property.GetValue(entity) ?? string.Empty);
+        }
+
+        entity.Id = Guid.NewGuid();
+        entity.CreatedAt = entity.UpdatedAt = DateTime.UtcNow;
+        db.Add(entity);
+        return entity;
     }
 
     /// <summary>
@@ -54,5 +75,7 @@ public sealed class ServerFixture : IAsyncLifetime
         await App.DisposeAsync();
         SqliteConnection.ClearAllPools();
         File.Delete(_dbPath);
+        if (Directory.Exists($"{_dbPath}-reports"))
+            Directory.Delete($"{_dbPath}-reports", true);
     }
 }
