@@ -77,7 +77,7 @@ public class BackofficeServicesTests(ServerFixture server) : IClassFixture<Serve
     public async Task Company_comes_with_its_country_and_is_updated_through_its_model()
     {
         var client = await server.ConnectAsync();
-        var companies = new ApiCompanyService(client);
+        var companies = new ApiCompanyService(client, new EntityEventStore());
         var portugal = Seeded<Country>(c => c.Iso2 == "PT");
 
         var model = new CompanyModel(await companies.GetAsync());
@@ -98,7 +98,7 @@ public class BackofficeServicesTests(ServerFixture server) : IClassFixture<Serve
     public async Task New_terminals_save_with_their_printers_and_reports()
     {
         var client = await server.ConnectAsync();
-        var terminals = new ApiTerminalService(client);
+        var terminals = new ApiTerminalService(client, new EntityEventStore());
         var location = (await client.Hub.Location_GetAllAsync()).First();
 
         // As TerminalDetailVM: a new model, no printer picked.
