@@ -7,12 +7,13 @@ namespace Backoffice.UI.Views;
 /// <summary>
 /// Dialog of one pack-spec material, hosting <see cref="PackSpecMaterialDetailVM"/>: when the view
 /// model asks to close, the dialog closes with its answer and <see cref="Result"/> holds the material
-/// it returned. Its layout is not part of this code (plain window).
+/// it returned.
 /// </summary>
-public class PackSpecMaterialDetailWindow : Window
+public partial class PackSpecMaterialDetailWindow : Window
 {
     public PackSpecMaterialDetailWindow(PackSpecLevel packSpecLevel, PackSpecMaterial packSpecMaterial)
     {
+        InitializeComponent();
         var viewModel = new PackSpecMaterialDetailVM(packSpecLevel, packSpecMaterial);
         viewModel.RequestClose += (saved, material) =>
         {
