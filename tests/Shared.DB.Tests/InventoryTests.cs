@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore;
 using Shared.Common.Entities;
 using Shared.Common.Filters;
 using Shared.DB.Repositories;
@@ -107,6 +108,22 @@ public class InventoryTests : IDisposable
         Assert.Equal((120m, 60m, 24m, 0m), (balance.OnHand, balance.Incoming, balance.InTransit, balance.Outgoing));
         Assert.Equal(120m, current[_egg.Id!.Value]);
         Assert.Equal(["P1"], units.Select(u => u.HandlingUnitIdentifier));
+    }
+
+    [Fact]
+    public async Task Stock_levels_convert_with_the_factor_of_their_movements_and_current_stock_keeps_to_the_products_asked()
+    {
+        // The movements carry the product's own factor for "CX" (30), not the unit's generic one (12).
+        await _db.Context.DocumentLineAllocations.ExecuteUpdateAsync(a => a.SetProperty(x => x.UOMFactor, 30m));
+        var repository = Repository();
+
+        var levels = await repository.GetStockLevelsAsync();
+        var history = await repository.GetStockHistoryAsync(new InventoryFilter { LocationIds = [_a.Id!.Value] });
+
+        Assert.Equal(240m, levels.Single(l => l.Location.Id == _a.Id).BaseQuantity);
+        Assert.Equal(240m, history[^1].Total);
+        Assert.Empty(await repository.GetCurrentStockForProductsAsync([TestDb.NewId()]));
+        Assert.Empty(await repository.GetCurrentStockForProductsAndPackagingsAsync([TestDb.NewId()]));
     }
 
     public void Dispose() => _db.Dispose();

@@ -116,7 +116,7 @@ public class ProductServiceTests : IDisposable
         product.ProductPackagings!.Single().GTIN = "5609999999999";
         product.ProductHandlingUnitTypeMappings!.Add(new ProductHandlingUnitTypeMapping
             { HandlingUnitTypeId = _palletType.Id, UOMId = _box.Id, Quantity = 40m });
-        await service.UpdateAsync(product);
+        await service.SaveAsync(product);
 
         var read = (await service.FindByIdAsync(id, AllChildren))!;
         Assert.Equal("Ovo M 12", read.Name);

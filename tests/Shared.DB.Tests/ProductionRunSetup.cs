@@ -47,6 +47,7 @@ public sealed class ProductionRunSetup : IDisposable
         RawEggs = TestDb.Product("Ovo cru A gaiola", Unit, RawEgg.Id);
         RawEggs.EggGradeId = EggGrade.AId;
         RawEggs.EggProductionSystemId = Cage.Id;
+        RawEggs.ActivityStatusId = ActivityStatus.ActiveId;
         DirtyEggs = TestDb.Product("Ovo sujo gaiola", Unit, RawEgg.Id);
         DirtyEggs.EggProductionSystemId = Cage.Id;
         DirtyEggs.EggDefectId = EggDefect.DirtyId;
@@ -86,6 +87,7 @@ public sealed class ProductionRunSetup : IDisposable
         Db.SeedAsync(Unit, RawEgg, Packing, Cage, SizeM, RawEggs, DirtyEggs, Carton, Dozen, Box, Grader, EggStore,
             PackingCentre, Warehouse, Production, Series, RawEggLot, Active, closed, receipt, document, lp, inProgress,
             fixedTerminals, terminal,
+            new ActivityStatus { Id = ActivityStatus.ActiveId, Code = ActivityStatus.ActiveCode },
             new EggGrade { Id = EggGrade.AId, Code = "A", Name = "Classe A" },
             new EggDefect { Id = EggDefect.DirtyId, Code = "dirty", Name = "Sujo" },
             new LotType { Id = LotType.RawEggId, Code = "rawegg", Name = "Ovo cru" },

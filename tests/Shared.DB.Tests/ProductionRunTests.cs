@@ -1,3 +1,4 @@
+using Microsoft.EntityFrameworkCore;
 using Shared.Common.Entities;
 using Shared.Common.Enums;
 using Shared.Common.Exceptions;
@@ -19,7 +20,7 @@ public class ProductionRunTests : IDisposable
         _s.Service().FindByIdAsync(runId, ProductionRunUtil.Includes)!;
 
     /// <summary>
-    /// Creates the run, then links its supply to its batch (the batch gets its Id on the first save).
+    /// Creates the run, then links its supplies to its batch (the batch gets its Id on the first save).
     /// </summary>
     private async Task<ProductionRun> CreateRunAsync(Action<ProductionRun>? change = null)
     {
@@ -28,8 +29,8 @@ public class ProductionRunTests : IDisposable
         var runId = await _s.Service().SaveAsync(newRun);
 
         var run = await LoadAsync(runId);
-        run.ProductionRunSupplies![0].ProductionRunSupplyBatches =
-            [new ProductionRunSupplyBatch { ProductionBatchId = run.ProductionBatches![0].Id }];
+        run.ProductionRunSupplies!.ForEach(supply => supply.ProductionRunSupplyBatches =
+            [new ProductionRunSupplyBatch { ProductionBatchId = run.ProductionBatches![0].Id }]);
         await _s.Service().SaveAsync(run);
         return await LoadAsync(runId);
     }
@@ -155,27 +156,77 @@ public class ProductionRunTests : IDisposable
     }
 
     [Fact]
-    public async Task A_labeled_box_counts_as_reported_until_it_is_confirmed()
+    public async Task A_labeled_box_counts_as_reported_until_it_is_confirmed_and_then_is_not_reported_again()
     {
         var run = await StartedRunAsync();
+        var service = _s.Service();
 
-        await _s.Service().ReportBoxLabeledAsync(_s.Grader.Id!.Value, ProductionRunSetup.Gtin, "CX0001");
-        await _s.Service().ReportBoxLabeledSimulatedAsync(_s.Grader.Id!.Value, ProductionRunSetup.Gtin);
+        await service.ReportBoxLabeledAsync(_s.Grader.Id!.Value, ProductionRunSetup.Gtin, "CX0001");
+        await service.ReportBoxLabeledSimulatedAsync(_s.Grader.Id!.Value, ProductionRunSetup.Gtin);
 
         var product = (await LoadAsync(run.Id!.Value)).ProductionRunProducts![0];
         Assert.Equal((0m, 2m), (product.Quantity, product.ReportedQuantity));
-        var simulated = Assert.Single(product.ProductionRunProductBatches![0].ProductionRunBoxes!);
-        Assert.Equal("S000000001", simulated.BoxCode);
-        Assert.NotNull(simulated.LabeledAt);
-        Assert.Null(simulated.ConfirmedAt);
+        var boxes = product.ProductionRunProductBatches![0].ProductionRunBoxes!.OrderBy(b => b.BoxCode).ToList();
+        Assert.Equal(["CX0001", "S000000001"], boxes.Select(b => b.BoxCode));
+        Assert.All(boxes, b => Assert.True(b.LabeledAt.HasValue && !b.ConfirmedAt.HasValue));
+
+        await service.ConfirmBoxAsync(_s.Grader.Id!.Value, ProductionRunSetup.Gtin, "CX0001");
+        product = (await LoadAsync(run.Id!.Value)).ProductionRunProducts![0];
+        Assert.Equal((1m, 2m), (product.Quantity, product.ReportedQuantity));
     }
 
     [Fact]
-    public async Task Dirty_eggs_of_a_confirmed_supply_batch_are_booked_as_industry_eggs()
+    public async Task A_box_splits_its_eggs_evenly_over_all_supplies_and_books_its_packaging_lines_quantity()
+    {
+        // Two accumulator supplies from two laying houses join the loader on track 1; the box takes two cartons.
+        Location House(string code) => new() { Id = TestDb.NewId(), Code = code, Name = code, EggProducerCode = $"3PT{code}" };
+        var houses = new[] { House("P1"), House("P2") };
+        await _s.Db.SeedAsync([.. houses]);
+        await _s.Db.Context.Set<ProductPackagingLine>().ExecuteUpdateAsync(l => l.SetProperty(x => x.Quantity, 2m));
+        var run = await CreateRunAsync(r => r.ProductionRunSupplies!.AddRange(houses.Select(h => new ProductionRunSupply
+        {
+            InfeedTypeCode = InfeedTypeCode.Accumulator, EggProductionSystemId = _s.Cage.Id, PavillionId = h.Id,
+            TracksStr = "1", ProductionRunSupplyStatusId = _s.Active.Id
+        })));
+        await _s.Service().StartProductAsync(run.Id!.Value, run.ProductionRunProducts![0].Id!.Value);
+
+        await _s.Service().ConfirmBoxAsync(_s.Grader.Id!.Value, ProductionRunSetup.Gtin, "CX0001");
+
+        var lines = (await BatchDocumentAsync(await LoadAsync(run.Id!.Value)))!.DocumentLines.ToDictionary(l => l.DocumentLineType);
+        var eggs = lines[DocumentLineType.RawEggInput].DocumentLineAllocations;
+        Assert.Equal(3, eggs.Count);
+        Assert.All(eggs, a => Assert.Equal(10m / 3, a.Quantity));
+        Assert.Equal(2m, lines[DocumentLineType.Material].Quantity);
+    }
+
+    [Fact]
+    public async Task A_supply_added_and_activated_joins_the_current_batch_and_takes_its_tracks_from_the_other()
+    {
+        var run = await CreateRunAsync(r => r.ProductionRunSupplies![0].TracksStr = "1,2");
+        var service = _s.Service();
+
+        await service.AddSupplyAsync(run.Id!.Value, new ProductionRunSupply
+            { InfeedTypeCode = InfeedTypeCode.Loader, EggProductionSystemId = _s.Cage.Id, TracksStr = "2", IsNext = true });
+        var added = Assert.Single((await LoadAsync(run.Id!.Value)).ProductionRunSupplies!, s => s.TracksStr == "2");
+        await service.ActivateSupplyAsync(run.Id!.Value, added.Id!.Value);
+
+        run = await LoadAsync(run.Id!.Value);
+        var supplies = run.ProductionRunSupplies!.OrderBy(s => s.TracksStr).ToList();
+        Assert.Equal(["1", "2"], supplies.Select(s => s.TracksStr));
+        Assert.All(supplies, s => Assert.Equal("active", s.ProductionRunSupplyStatus!.Code));
+        Assert.False(supplies[1].IsNext);
+        Assert.Equal(run.ProductionBatches![0].Id, Assert.Single(supplies[1].ProductionRunSupplyBatches!).ProductionBatchId);
+    }
+
+    [Fact]
+    public async Task Dirty_eggs_of_a_confirmed_supply_batch_are_booked_as_industry_eggs_and_a_second_confirmation_replaces_them()
     {
         var run = await StartedRunAsync();
         var supplyBatch = run.ProductionRunSupplies![0].ProductionRunSupplyBatches![0];
 
+        await _s.Service().ConfirmSupplyBatchAsync(run.Id!.Value, run.ProductionBatches![0].Id!.Value,
+            supplyBatch.Id!.Value, 3m, 9m);
+        // A second confirmation corrects the counts; the industry line follows it.
         await _s.Service().ConfirmSupplyBatchAsync(run.Id!.Value, run.ProductionBatches![0].Id!.Value,
             supplyBatch.Id!.Value, 3m, 7m);
 

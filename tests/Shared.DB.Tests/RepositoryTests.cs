@@ -76,10 +76,12 @@ public class RepositoryTests : IDisposable
 
         var withStock = await repository.GetAllAsync(new LocationFilter { HasStock = true });
         var rootsWithStock = await repository.GetAllAsync(new LocationFilter { HasStock = true, IsRoot = true });
+        var othersWithStock = await repository.GetAllAsync(new LocationFilter { HasStock = true, IsRoot = false });
         var others = await repository.GetAllAsync(new LocationFilter { ExcludedIds = [root.Id!.Value, child.Id!.Value] });
 
         Assert.Equal(["Câmara", "Raiz"], withStock.Select(l => l.Name));
         Assert.Equal(["Raiz"], rootsWithStock.Select(l => l.Name));
+        Assert.Equal(["Câmara"], othersWithStock.Select(l => l.Name));
         Assert.Equal(["Pav 1"], others.Select(l => l.Name));
     }
 

@@ -99,8 +99,8 @@ namespace Shared.DB.Repositories
                     BaseQuantity = 0,
                 });
 
-            // Without "Product.UOM" and "UOM" the BaseQuantity computation below
-            // cannot resolve the factors.
+            // Without "Product.UOM" the BaseQuantity computation below
+            // cannot resolve the base factor.
             var includes = new[]
             {
                 "HandlingUnit",
@@ -129,9 +129,9 @@ namespace Shared.DB.Repositories
             // resolve the product's base UOM and the per-row factor.
             foreach (var stock in result)
             {
-                // Both factors are required. A missing UOM throws, so that a BaseQuantity of 0 is
-                // never silently returned.
-                var productUOMFactor = stock.UOM?.Factor ?? throw new InvalidOperationException("RawStockLevel.UOM was not loaded."); 
+                // The row's own factor (the movement's UOMFactor) converts, as history and balance do.
+                // A missing product UOM throws, so that a BaseQuantity of 0 is never silently returned.
+                var productUOMFactor = stock.UOMFactor;
                 var baseUOMFactor = stock.Product?.UOM?.Factor ?? throw new InvalidOperationException("Product.UOM was not loaded.");
                 stock.BaseUOM = stock.Product.UOM;
                 // This converts the quantity into the product's base UOM. For example, 5 in a UOM
@@ -416,11 +416,11 @@ namespace Shared.DB.Repositories
         /// </summary>
         public async Task<List<ProductQuantity>> GetCurrentStockForProductsAndPackagingsAsync(List<Guid> productIds, InventoryFilter? filter = null)
         {
-            // productIds is not applied to this query. Only the filter, or an empty one when no
-            // filter is given, restricts the result.
+            // Only the given products, restricted further by the filter when one is given.
             var grouped = await InventoryQueryUtil.CurrentStockByProductPackagingHandlingUnitQuery(
                     _dbContext,
                     filter ?? new InventoryFilter())
+                .Where(x => productIds.Contains(x.ProductId))
                 .ToListAsync();
 
             return grouped
@@ -438,11 +438,12 @@ namespace Shared.DB.Repositories
         /// </summary>
         public async Task<Dictionary<Guid, decimal>> GetCurrentStockForProductsAsync(List<Guid> productIds, InventoryFilter? filter = null)
         {
-            // productIds is not applied here either. The query is expected to return one row per
-            // ProductId, because ToDictionary throws on a duplicate key.
+            // Only the given products. The query is expected to return one row per ProductId,
+            // because ToDictionary throws on a duplicate key.
             var entries = await InventoryQueryUtil.CurrentStockByProductQuery(
                     _dbContext,
                     filter ?? new InventoryFilter())
+                .Where(x => productIds.Contains(x.ProductId))
                 .ToListAsync();
 
             return entries.ToDictionary(x => x.ProductId, x => x.TotalStock);

@@ -55,10 +55,9 @@ public class DBLocationRepository : DBBaseEntityRepository<Location, LocationFil
         if (filter.CanSupplyProductionComponents.HasValue)
             query = query.Where(p => p.CanSupplyProductionComponents == filter.CanSupplyProductionComponents);
 
-        // Only the presence of IsRoot is checked, so IsRoot = false still limits the result to
-        // root locations.
+        // IsRoot = true keeps the root locations, IsRoot = false the others.
         if (filter.IsRoot.HasValue)
-            query = query.Where(p => p.ParentId == null);
+            query = query.Where(p => (p.ParentId == null) == filter.IsRoot);
 
         if (filter.Active.HasValue)
             query = query.Where(p => p.Active == filter.Active);

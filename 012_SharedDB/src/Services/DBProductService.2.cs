@@ -12,11 +12,9 @@ public partial class DBProductService : DBBaseEntityService<Product>, IProductSe
 {
     public async new Task<Guid> SaveAsync(Product product)
     {
-        // The event is raised only after the save has returned an id, so listeners get the stored
-        // id.
-        Guid id = await InternalSaveAsync(product);
-        await _entityEventStore.Raise(new EntityCreatedEvent<Product, Guid>(id));
-        return id;
+        // A product without an Id is added (created event), one with an Id updated (updated
+        // event); either event is raised after the save has returned the stored id.
+        return product.Id is null ? await AddAsync(product) : await UpdateAsync(product);
     }
 
     public async Task<Product?> FindByBarcodeAsync(string? barcode, params string[]? includes)

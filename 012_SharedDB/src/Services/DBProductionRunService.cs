@@ -432,9 +432,6 @@ public class DBProductionRunService : DBBaseEntityService<ProductionRun>, IProdu
 
         // rawEggReplenishments represent the new lots being created from the hatchery replenishments
         var rawEggReplenishments = replenishments.Where(r => r.Product.ProductType.Code == "rawegg").ToList();
-        // The divisor starts as the number of raw-egg replenishments. Each Accumulator supply
-        // handled below adds one to it as it is reached.
-        int rawEggDiv = rawEggReplenishments.Count;
 
         if (productionRunModel.EggGrader == null)
         {
@@ -461,6 +458,10 @@ public class DBProductionRunService : DBBaseEntityService<ProductionRun>, IProdu
 
         IEnumerable<ProductionRunSupplyModel> productionRunSupplies = (productionRunModel.ProductionRunSupplies ?? new())
             .Where(s => s.ProductionRunSupplyStatus.Code == "active");
+        // The eggs are split over every source at once: the raw-egg replenishments and the
+        // Accumulator supplies that feed this product's zones.
+        int rawEggDiv = rawEggReplenishments.Count + productionRunSupplies
+            .Count(s => s.InfeedTypeCode == InfeedTypeCode.Accumulator && s.Tracks.Intersect(zones).Any());
 
         foreach (ProductionRunSupplyModel productionRunSupply in productionRunSupplies)
         {
@@ -507,8 +508,6 @@ public class DBProductionRunService : DBBaseEntityService<ProductionRun>, IProdu
                 {
                     throw new Exception("Hatchery Lot Type not found.");
                 }
-
-                rawEggDiv += 1;
 
                 Product product = products.First();
 
@@ -757,9 +756,8 @@ public class DBProductionRunService : DBBaseEntityService<ProductionRun>, IProdu
 
             DocumentLineAllocationModel allocation = GetOrCreateComponentAllocation(componentLine, product, productionBatchDocument, currentProductionBatch, productionLocation, handlingUnit, lot, productionLot);
 
-            // Each packaging line adds one unit per confirmed box, whatever the line's own
-            // quantity. That quantity is only used for the planned total above.
-            allocation.Quantity += 1;
+            // Each confirmed box adds the packaging line's quantity.
+            allocation.Quantity += ppl.Quantity;
             componentLine.RecalculateQuantity();
         }
     }
@@ -1182,7 +1180,8 @@ public class DBProductionRunService : DBBaseEntityService<ProductionRun>, IProdu
 
                 // The supply must be linked to the current batch only once. The check below avoids
                 // adding a duplicate link.
-                ProductionBatchModel? currentProductionBatch = null;
+                ProductionBatchModel? currentProductionBatch = productionRunSupply.ActiveProductionBatch
+                    ?? productionRunModel.CurrentProductionBatches.FirstOrDefault();
                 if (currentProductionBatch == null)
                 {
                     throw new Exception("Nenhum lote de produção ativo");
@@ -1204,13 +1203,13 @@ public class DBProductionRunService : DBBaseEntityService<ProductionRun>, IProdu
                 List<ProductionRunSupplyModel> productionRunSuppliesToRemove = [];
                 foreach (ProductionRunSupplyModel productionRunSupply2 in currentProductionBatch.ActiveProductionRunSupplies)
                 {
-                    if (productionRunSupply2.EggProductionSystem.Id != productionRunSupply2.EggProductionSystem.Id)
+                    if (productionRunSupply2.EggProductionSystem.Id != productionRunSupply.EggProductionSystem.Id)
                     {
                         productionRunSuppliesToRemove.Add(productionRunSupply2);
                     }
                     else
                     {
-                        foreach (int zone in productionRunSupply2.Tracks.Where(zone => productionRunSupply2.Tracks.Contains(zone)).ToList())
+                        foreach (int zone in productionRunSupply2.Tracks.Where(zone => productionRunSupply.Tracks.Contains(zone)).ToList())
                         {
                             productionRunSupply2.Tracks.Remove(zone);
                         }
@@ -1379,7 +1378,8 @@ public class DBProductionRunService : DBBaseEntityService<ProductionRun>, IProdu
 
                 ProductionRunModel productionRunModel = new(productionRun);
 
-                // Every active supply has its "next" flag cleared, and the run is saved.
+                // Every active supply has its "next" flag cleared, the new supply is added, and the
+                // run is saved.
                 foreach (ProductionRunSupplyModel prs in productionRunModel.ProductionRunSupplies)
                 {
                     if (prs.ProductionRunSupplyStatus.Code == "active")
@@ -1387,6 +1387,7 @@ public class DBProductionRunService : DBBaseEntityService<ProductionRun>, IProdu
                         prs.IsNext = false;
                     }
                 }
+                productionRunModel.ProductionRunSupplies.Add(new ProductionRunSupplyModel(newProductionRunSupply, productionRunModel));
 
                 await SaveAsync(productionRunModel.GetEntity());
 
@@ -1510,7 +1511,8 @@ public class DBProductionRunService : DBBaseEntityService<ProductionRun>, IProdu
                         ?? throw new ProductionRunNotFoundException("ProductionRunSupplyBatch not found.");
 
                 // Confirming overwrites the cracked and dirty counts. Only the dirty count is
-                // booked as a byproduct here.
+                // booked as a byproduct here, less what an earlier confirmation booked.
+                decimal bookedDirtyQuantity = productionRunSupplyBatch.IsConfirmed ? productionRunSupplyBatch.DirtyQuantity : 0;
                 productionRunSupplyBatch.IsConfirmed = true;
                 productionRunSupplyBatch.CrackedQuantity = crackedQuantity;
                 productionRunSupplyBatch.DirtyQuantity = dirtyQuantity;
@@ -1540,7 +1542,7 @@ public class DBProductionRunService : DBBaseEntityService<ProductionRun>, IProdu
                     productionBatchDocumentModel,
                     productionBatchModel,
                     productionLocation,
-                    dirtyQuantity);
+                    dirtyQuantity - bookedDirtyQuantity);
 
                 // Both the run and the document are saved inside the single transaction this
                 // method opens.
@@ -1585,8 +1587,7 @@ public class DBProductionRunService : DBBaseEntityService<ProductionRun>, IProdu
             document,
             productionBatch,
             productionLocation);
-        // Confirming the same supply batch twice adds the dirty quantity again, because the
-        // allocation accumulates.
+        // The allocation accumulates: the caller passes only the quantity not booked yet.
         allocation.Quantity += quantity;
         byproductLine.RecalculateQuantity();
         return allocation.Lot;
@@ -2130,10 +2131,22 @@ public class DBProductionRunService : DBBaseEntityService<ProductionRun>, IProdu
                     throw new ProductionBatchNotFoundException();
                 }
 
-                // Labeling counts only as reported. Produced quantities and document allocations
-                // change when the box is confirmed.
-                productionRunProductBatch.ReportedQuantity += 1;
-                productionRunProduct.ReportedQuantity += 1;
+                // Labeling counts only as reported, once per box: the box is found or made with its
+                // code and marked labeled, so its confirmation later does not count it again.
+                // Produced quantities and document allocations change when the box is confirmed.
+                ProductionRunBoxModel? productionRunBox = productionRunProductBatch.ProductionRunBoxes
+                    .FirstOrDefault(prb => prb.BoxCode == boxCode);
+                if (productionRunBox == null)
+                {
+                    productionRunBox = new ProductionRunBoxModel(new ProductionRunBox { BoxCode = boxCode }, productionRunProductBatch);
+                    productionRunProductBatch.ProductionRunBoxes.Add(productionRunBox);
+                }
+                if (!productionRunBox.LabeledAt.HasValue)
+                {
+                    productionRunBox.LabeledAt = DateTime.UtcNow;
+                    productionRunProductBatch.ReportedQuantity += 1;
+                    productionRunProduct.ReportedQuantity += 1;
+                }
 
                 await SaveAsync(productionRunModel.GetEntity());
 
