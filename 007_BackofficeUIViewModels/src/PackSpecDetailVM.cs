@@ -314,6 +314,8 @@ public partial class PackSpecDetailVM : ObservableObject
             return;
         levelModel.PackSpecMaterials.RemoveAt(idx);
         levelModel.PackSpecMaterials.Insert(idx, new PackSpecMaterialModel(window.Result, levelModel));
+
+        RefreshPackSpecMaterials();
     }
     protected bool CanEditPackSpecMaterial()
     {
