@@ -29,6 +29,24 @@ public class DocumentNewTests(ScanTerminalFixture server)
     private static AngleSharp.Dom.IElement Button(IRenderedComponent<DocumentNew> cut, string text) =>
         cut.FindAll("button").Single(b => b.TextContent.Trim() == text);
 
+    /// <summary>
+    /// A new shipment ("EX") page whose "Documento Origem" is the customer order "EC T1/1" (of any customer),
+    /// picked in its search dialog.
+    /// </summary>
+    private async Task<IRenderedComponent<DocumentNew>> ShipmentFromTheCustomerOrderAsync(ScanTerminalSession session)
+    {
+        await server.ConnectAsync(session, server.Handheld.Id);
+        var dialogs = session.Context.Render<MudDialogProvider>();
+        var cut = Render(session, "EX", new Terminal { Id = server.Handheld.Id, Series = server.Series });
+        cut.WaitForAssertion(() => Assert.Contains("Criar Expedição", cut.Markup));
+        await cut.InvokeAsync(() => cut.FindComponents<MudField>()[1].Find("div").Click());
+        dialogs.WaitForAssertion(() => Assert.Contains("EC T1/1", dialogs.Markup), TimeSpan.FromSeconds(10));
+        await dialogs.InvokeAsync(() => dialogs.FindAll("tbody tr.mud-table-row").Single(r => r.TextContent.Contains("EC T1/1")).Click());
+        await dialogs.InvokeAsync(() => dialogs.FindAll("button").Single(b => b.TextContent.Trim() == "Confirmar").Click());
+        cut.WaitForAssertion(() => Assert.Contains("Cliente 1", cut.Markup), TimeSpan.FromSeconds(10));
+        return cut;
+    }
+
     [Fact]
     public async Task Internal_movement_from_one_warehouse_to_another_is_saved_and_opened()
     {
@@ -67,17 +85,7 @@ public class DocumentNewTests(ScanTerminalFixture server)
     public async Task Shipment_from_a_customer_order_copies_its_lines_as_ordered_quantities()
     {
         await using var session = server.CreateSession();
-        await server.ConnectAsync(session, server.Handheld.Id);
-        var dialogs = session.Context.Render<MudDialogProvider>();
-        var cut = Render(session, "EX", new Terminal { Id = server.Handheld.Id, Series = server.Series });
-        cut.WaitForAssertion(() => Assert.Contains("Criar Expedição", cut.Markup));
-
-        // "Documento Origem": the customer orders of any customer.
-        await cut.InvokeAsync(() => cut.FindComponents<MudField>()[1].Find("div").Click());
-        dialogs.WaitForAssertion(() => Assert.Contains("EC T1/1", dialogs.Markup), TimeSpan.FromSeconds(10));
-        await dialogs.InvokeAsync(() => dialogs.FindAll("tbody tr.mud-table-row").Single(r => r.TextContent.Contains("EC T1/1")).Click());
-        await dialogs.InvokeAsync(() => dialogs.FindAll("button").Single(b => b.TextContent.Trim() == "Confirmar").Click());
-        cut.WaitForAssertion(() => Assert.Contains("Cliente 1", cut.Markup), TimeSpan.FromSeconds(10));
+        var cut = await ShipmentFromTheCustomerOrderAsync(session);
 
         await cut.InvokeAsync(() => Button(cut, "Confirmar").Click());
 
@@ -98,6 +106,21 @@ public class DocumentNewTests(ScanTerminalFixture server)
         Assert.All(lines, l => Assert.Equal(0m, l.Quantity));
         Assert.All(lines, l => Assert.Equal(server.CustomerOrder.Id, l.OriginDocumentId));
         Assert.All(lines, l => Assert.NotNull(l.OriginDocumentLineId));
+    }
+
+    [Fact]
+    public async Task Clearing_the_customer_drops_the_origin_order_and_its_reference()
+    {
+        await using var session = server.CreateSession();
+        var cut = await ShipmentFromTheCustomerOrderAsync(session);
+        Assert.Contains("PO-77", cut.Markup);
+
+        // The customer field's clear button.
+        await cut.InvokeAsync(() => cut.FindComponents<MudField>()[0].Find("button").Click());
+
+        cut.WaitForAssertion(() => Assert.DoesNotContain("Cliente 1", cut.Markup));
+        Assert.DoesNotContain("EC T1/1", cut.Markup);
+        Assert.DoesNotContain("PO-77", cut.Markup);
     }
 
     [Fact]

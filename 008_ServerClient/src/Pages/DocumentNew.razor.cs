@@ -211,11 +211,11 @@ namespace Server.Client.Pages
             if (e.PropertyName == nameof(DocumentModel.Customer) && DocumentModel.DocumentType.OperationType == OperationType.Outgoing)
             {
                 // An origin order belongs to one customer; picking a different customer (or
-                // clearing it) drops the origin order so lines are not copied from another
-                // customer's order.
+                // clearing it) drops the origin order and its reference so lines are not copied
+                // from another customer's order.
                 if (OriginDocument?.Customer?.Id != DocumentModel.Customer?.Id)
                 {
-                    OriginDocument = null;
+                    ClearOriginDocument();
                 }
 
                 // With a matching origin order the address it named is preselected; otherwise the
