@@ -9,6 +9,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.DependencyInjection.Extensions;
 using Microsoft.Extensions.Logging;
 using Reporting.Interfaces;
+using Server.Data;
 using Shared.Client.Interfaces;
 using Shared.Client.Managers;
 using Shared.Client.Services;
@@ -86,8 +87,9 @@ public static class BarnEntryApp
     }
 
     /// <summary>
-    /// Creates the local database with its schema (from the model) when it does not exist yet; its rows come from
-    /// the Server by the sync.
+    /// Creates the local database with its schema (from the model) when it does not exist yet, with the Server's fixed
+    /// rows and ids (<see cref="DatabaseSeeder"/>, the Server's own file); the other rows come from the Server by the
+    /// sync.
     /// </summary>
     public static async Task InitializeDatabaseAsync(IServiceProvider services)
     {
@@ -100,7 +102,10 @@ public static class BarnEntryApp
             Directory.CreateDirectory(folder);
         }
 
-        await dbContext.Database.EnsureCreatedAsync();
+        if (await dbContext.Database.EnsureCreatedAsync())
+        {
+            await DatabaseSeeder.SeedAsync(dbContext, terminal: true);
+        }
     }
 
     /// <summary>

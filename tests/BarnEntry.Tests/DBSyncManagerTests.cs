@@ -42,6 +42,9 @@ public class DBSyncManagerTests(ServerFixture server) : IClassFixture<ServerFixt
         Assert.NotNull(await terminal.Get<ICompanyRepository>().GetLastUpdatedAt());
         var pulled = await terminal.Get<IDocumentRepository>().FindByIdAsync(serverDocumentId, ["DocumentLines"]);
         Assert.Equal("Ovos", Assert.Single(pulled!.DocumentLines).Description);
+        // The fixed rows both sides seed have the same ids, so documents find their types and statuses.
+        var serverMs = (await OnServer((IDocumentTypeRepository r) => r.GetAllAsync())).Single(t => t.Code == "MS");
+        Assert.Equal(serverMs.Id, (await terminal.Get<IDocumentTypeRepository>().GetAllAsync()).Single(t => t.Code == "MS").Id);
         Assert.NotNull(await admin.Hub.Document_FindByIdAsync(localDocumentId));
     }
 

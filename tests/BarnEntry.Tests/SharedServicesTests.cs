@@ -104,12 +104,15 @@ public class SharedServicesTests
 
     private static async Task<StockData> AddStockDataAsync(BarnEntryTerminal terminal, bool withFinalMapping)
     {
-        var uom = await terminal.Get<IUOMRepository>().AddAsync(new UOM { Name = "Unidade", Code = "UN", UomType = default, Factor = 1 });
+        // The unit, "MS" and its final, cancelable status "closed" are fixed rows of a new local database.
+        var uom = (await terminal.Get<IUOMRepository>().FindByIdAsync(UOM.BaseUnitId))!;
         var product = await terminal.Get<IProductRepository>().AddAsync(new Product { Name = "Ovo M", Reference = "OVM", UOMId = uom.Id });
-        var msType = await terminal.Get<IDocumentTypeRepository>().AddAsync(new DocumentType { Code = "MS" });
-        var closed = await terminal.Get<IDocumentStatusRepository>().AddAsync(new DocumentStatus { Code = "closed" });
-        await terminal.Get<IDocumentTypeDocumentStatusMappingRepository>().AddAsync(new DocumentTypeDocumentStatusMapping
-            { DocumentTypeId = msType.Id, DocumentStatusId = closed.Id, IsFinal = true, CanBeCanceled = withFinalMapping });
+        var mappings = terminal.Get<IDocumentTypeDocumentStatusMappingRepository>();
+        foreach (var mapping in (await mappings.GetAllAsync()).Where(m => m.CanBeCanceled && !withFinalMapping))
+        {
+            mapping.CanBeCanceled = false;
+            await mappings.UpdateAsync(mapping);
+        }
         var series = await terminal.Get<ISeriesRepository>().AddAsync(new Series { Code = "S1", Name = "Série 1" });
         var origin = await terminal.Get<ILocationRepository>().AddAsync(new Location { Code = "C1", Name = "Câmara 1" });
         var destination = await terminal.Get<ILocationRepository>().AddAsync(new Location { Code = "C2", Name = "Câmara 2" });
