@@ -16,7 +16,7 @@ namespace ServerClient.Tests;
 
 /// <summary>
 /// Starts the real Server on a free loopback port with a new SQLite file and adds the rows the scan terminal works on:
-/// a handheld terminal with its series, a fixed terminal, and a store with two stocked warehouses.
+/// a handheld terminal with its series, a fixed terminal, another series, and a store with two stocked warehouses.
 /// </summary>
 public sealed class ScanTerminalFixture : IAsyncLifetime
 {
@@ -34,6 +34,11 @@ public sealed class ScanTerminalFixture : IAsyncLifetime
 
     public Series Series { get; private set; } = default!;
 
+    /// <summary>
+    /// A series no terminal writes in.
+    /// </summary>
+    public Series OtherSeries { get; private set; } = default!;
+
     public Location Store { get; private set; } = default!;
 
     public Location WarehouseA { get; private set; } = default!;
@@ -41,9 +46,11 @@ public sealed class ScanTerminalFixture : IAsyncLifetime
     public Location WarehouseB { get; private set; } = default!;
 
     /// <summary>
-    /// 5 units of it lie in warehouse B (a closed "MS" stock movement).
+    /// Tracked by lot; 5 units of it (<see cref="EggLot"/>) lie in warehouse B (a closed "MS" stock movement).
     /// </summary>
     public Product Egg { get; private set; } = default!;
+
+    public Lot EggLot { get; private set; } = default!;
 
     public Customer Customer { get; private set; } = default!;
 
@@ -77,6 +84,7 @@ public sealed class ScanTerminalFixture : IAsyncLifetime
 
         var handheldType = db.Set<TerminalType>().Single(t => t.Code == "handheld");
         Series = Row(new Series { Code = "T1", Name = "Série T1" });
+        OtherSeries = Row(new Series { Code = "T2", Name = "Série T2" });
         Handheld = Row(new Terminal { Code = "H1", Name = "Portátil 1", TerminalTypeId = handheldType.Id, SeriesId = Series.Id });
         FixedTerminal = Row(new Terminal { Code = "F1", Name = "Fixo 1", TerminalTypeId = TerminalType.FixedId, SeriesId = Series.Id });
 
@@ -86,7 +94,9 @@ public sealed class ScanTerminalFixture : IAsyncLifetime
         WarehouseA = Row(new Location { Code = "A", Name = "Armazém A", TypeId = warehouseType.Id, ParentId = Store.Id, Active = true });
         WarehouseB = Row(new Location { Code = "B", Name = "Armazém B", TypeId = warehouseType.Id, ParentId = Store.Id, Active = true });
 
-        Egg = Row(new Product { Name = "Ovo L", UOMId = UOM.BaseUnitId, ProductTypeId = ProductType.RawEggId, Active = true });
+        var byLot = Row(new StockTrackingType { Code = "lot", Name = "Lote" });
+        Egg = Row(new Product { Name = "Ovo L", UOMId = UOM.BaseUnitId, ProductTypeId = ProductType.RawEggId, StockTrackingTypeId = byLot.Id, Active = true });
+        EggLot = Row(new Lot { Code = "L1", ProductId = Egg.Id, LotTypeId = LotType.RawEggId, SeriesId = Series.Id });
         var movement = Row(new Document
         {
             DocumentTypeId = db.Set<DocumentType>().Single(t => t.Code == "MS").Id,
@@ -96,7 +106,7 @@ public sealed class ScanTerminalFixture : IAsyncLifetime
         var line = Row(new DocumentLine { DocumentId = movement.Id, LineNumber = 1, ProductId = Egg.Id, UOMId = UOM.BaseUnitId, UOMFactor = 1, Quantity = 5 });
         Row(new DocumentLineAllocation
         {
-            DocumentId = movement.Id, DocumentLineId = line.Id, ProductId = Egg.Id, UOMId = UOM.BaseUnitId, UOMFactor = 1, Quantity = 5,
+            DocumentId = movement.Id, DocumentLineId = line.Id, ProductId = Egg.Id, UOMId = UOM.BaseUnitId, UOMFactor = 1, Quantity = 5, LotId = EggLot.Id,
             DestinationLocationId = WarehouseB.Id,
         });
 

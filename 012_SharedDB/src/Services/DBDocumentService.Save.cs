@@ -1,5 +1,6 @@
 #region
 
+using Microsoft.EntityFrameworkCore;
 using Shared.Common.Entities;
 using Shared.Events;
 
@@ -14,7 +15,8 @@ public partial class DBDocumentService
     ///     each child takes its parent's Id, each reference (product, lot, location, unit, …) is stored as its
     ///     foreign key, and the referenced rows are never written. The entities read for a document are
     ///     untracked copies (one row can come back as several instances), so the graph is not attached as a
-    ///     whole. Raises the created or updated event of the document.
+    ///     whole. A new document is numbered first (<see cref="NumberAsync" />). Raises the created or updated
+    ///     event of the document.
     /// </summary>
     private async Task<Guid> SaveDocumentRowsAsync(Document document)
     {
@@ -22,6 +24,8 @@ public partial class DBDocumentService
         var now = DateTime.UtcNow;
         try
         {
+            if (isNew)
+                await NumberAsync(document);
             await UpsertRowAsync(document, now);
             foreach (var line in document.DocumentLines ?? [])
             {
@@ -57,6 +61,25 @@ public partial class DBDocumentService
         else
             await _entityEventStore.Raise(new EntityUpdatedEvent<Document, Guid>(document.Id!.Value));
         return document.Id!.Value;
+    }
+
+    /// <summary>
+    ///     Gives a new document the next number of its series and document type (deleted documents keep theirs),
+    ///     the series' code and the barcode "{type code} {series code}/{number}", e.g. "MS T1/7". The series and
+    ///     the type are taken from their navigation or their Id.
+    /// </summary>
+    private async Task NumberAsync(Document document)
+    {
+        var seriesId = document.Series?.Id ?? document.SeriesId;
+        var documentTypeId = document.DocumentType?.Id ?? document.DocumentTypeId;
+        var lastNumber = await _dbContext.Documents
+            .Where(d => d.SeriesId == seriesId && d.DocumentTypeId == documentTypeId)
+            .MaxAsync(d => (int?)d.Number);
+        document.Number = (lastNumber ?? 0) + 1;
+        document.SeriesCode = await _dbContext.Series.Where(s => s.Id == seriesId).Select(s => s.Code).FirstOrDefaultAsync();
+        var documentTypeCode = await _dbContext.DocumentTypes.Where(t => t.Id == documentTypeId).Select(t => t.Code)
+            .FirstOrDefaultAsync();
+        document.Barcode = $"{documentTypeCode} {document.SeriesCode}/{document.Number}";
     }
 
     /// <summary>
