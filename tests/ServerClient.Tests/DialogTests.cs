@@ -30,8 +30,23 @@ public class DialogTests(ScanTerminalFixture server)
         return (provider, dialog);
     }
 
-    private static Task Click(IRenderedComponent<MudDialogProvider> provider, string text) =>
+    internal static Task Click(IRenderedComponent<MudDialogProvider> provider, string text) =>
         provider.InvokeAsync(() => provider.FindAll("button").Single(b => b.TextContent.Trim() == text).Click());
+
+    /// <summary>
+    /// In the open header dialog of an internal movement: warehouse A as origin, the only destination left (B), Confirm.
+    /// </summary>
+    internal static async Task ConfirmHeaderFromAToBAsync(IRenderedComponent<MudDialogProvider> provider, ScanTerminalFixture server)
+    {
+        provider.WaitForAssertion(() => Assert.Equal(2, provider.FindComponents<MudSelect<Location>>().Count), Wait);
+        var header = provider.FindComponent<DocumentHeaderDialog>().Instance;
+        provider.WaitForAssertion(() => Assert.NotEmpty(header.OriginLocations), Wait);
+        var origin = header.OriginLocations.Values.SelectMany(l => l).Single(l => l.Id == server.WarehouseA.Id);
+        await provider.InvokeAsync(() => provider.FindComponents<MudSelect<Location>>()[0].Instance.ValueChanged.InvokeAsync(origin));
+        var destination = header.DestinationLocations.Values.SelectMany(l => l).Single();
+        await provider.InvokeAsync(() => provider.FindComponents<MudSelect<Location>>()[1].Instance.ValueChanged.InvokeAsync(destination));
+        await Click(provider, "Confirmar");
+    }
 
     [Fact]
     public async Task Header_dialog_returns_the_document_with_the_chosen_warehouses()
@@ -41,15 +56,8 @@ public class DialogTests(ScanTerminalFixture server)
         var document = new Document { DocumentType = new DocumentType { Code = "GT", OperationType = OperationTypeCode.Internal } };
 
         var (provider, dialog) = await ShowAsync(session, new DialogParameters<DocumentHeaderDialog> { { d => d.Document, document } });
-        provider.WaitForAssertion(() => Assert.Equal(2, provider.FindComponents<MudSelect<Location>>().Count), Wait);
-        var header = provider.FindComponent<DocumentHeaderDialog>().Instance;
-        provider.WaitForAssertion(() => Assert.NotEmpty(header.OriginLocations), Wait);
-        var origin = header.OriginLocations.Values.SelectMany(l => l).Single(l => l.Id == server.WarehouseA.Id);
-        await provider.InvokeAsync(() => provider.FindComponents<MudSelect<Location>>()[0].Instance.ValueChanged.InvokeAsync(origin));
-        var destination = header.DestinationLocations.Values.SelectMany(l => l).Single();
-        await provider.InvokeAsync(() => provider.FindComponents<MudSelect<Location>>()[1].Instance.ValueChanged.InvokeAsync(destination));
 
-        await Click(provider, "Confirmar");
+        await ConfirmHeaderFromAToBAsync(provider, server);
 
         var result = await dialog.Result;
         var edited = Assert.IsType<Document>(result!.Data);

@@ -1,6 +1,4 @@
-using Microsoft.Extensions.DependencyInjection;
 using Shared.Common.Entities;
-using Shared.Interfaces;
 using Xunit;
 
 namespace ServerClient.Tests;
@@ -16,21 +14,20 @@ public class DocumentNumberTests(ScanTerminalFixture server)
     {
         await using var session = server.CreateSession();
         var client = await server.ConnectAsync(session, server.Handheld.Id);
-        var types = await session.Circuit.GetRequiredService<IDocumentTypeService>().GetAllAsync();
-        var movementType = types.Single(t => t.Code == "MS");
+        // Only the Series navigation is set, as the production run's "LP" document does; read back through the API.
+        async Task<Document> SaveAsync(Series series) =>
+            (await client.Hub.Document_FindByIdAsync(await server.SaveMovementAsync(session, series)))!;
+        var series = await server.AddSeriesAsync("N1");
+        var otherSeries = await server.AddSeriesAsync("N2");
 
-        // Only the Series navigation is set, as the production run's "LP" document does.
-        async Task<Document> SaveAsync(Series series) => (await client.Hub.Document_FindByIdAsync(
-            await client.Hub.Document_SaveDocumentAsync(new Document { DocumentType = movementType, Series = series, Date = DateTime.UtcNow })))!;
-        var first = await SaveAsync(server.Series);
-        var second = await SaveAsync(server.Series);
-        var otherSeries = await SaveAsync(server.OtherSeries);
+        var first = await SaveAsync(series);
+        var second = await SaveAsync(series);
+        var third = await SaveAsync(otherSeries);
 
-        Assert.Equal(first.Number + 1, second.Number);
-        Assert.Equal("T1", second.SeriesCode);
-        Assert.Equal(server.Series.Id, second.SeriesId);
-        Assert.Equal($"MS T1/{second.Number}", second.Barcode);
-        Assert.Equal(1, otherSeries.Number);
-        Assert.Equal("MS T2/1", otherSeries.Barcode);
+        Assert.Equal([1, 2], new[] { first.Number, second.Number });
+        Assert.Equal("N1", second.SeriesCode);
+        Assert.Equal(series.Id, second.SeriesId);
+        Assert.Equal("MS N1/2", second.Barcode);
+        Assert.Equal("MS N2/1", third.Barcode);
     }
 }

@@ -10,13 +10,14 @@ using Server.Tests;
 using Shared.Client.Interfaces;
 using Shared.Common.Entities;
 using Shared.Data.DbContexts;
+using Shared.Interfaces;
 using Xunit;
 
 namespace ServerClient.Tests;
 
 /// <summary>
 /// Starts the real Server on a free loopback port with a new SQLite file and adds the rows the scan terminal works on:
-/// a handheld terminal with its series, a fixed terminal, another series, and a store with two stocked warehouses.
+/// a handheld terminal with its series, a fixed terminal, and a store with two stocked warehouses.
 /// </summary>
 public sealed class ScanTerminalFixture : IAsyncLifetime
 {
@@ -33,11 +34,6 @@ public sealed class ScanTerminalFixture : IAsyncLifetime
     public Terminal FixedTerminal { get; private set; } = default!;
 
     public Series Series { get; private set; } = default!;
-
-    /// <summary>
-    /// A series no terminal writes in.
-    /// </summary>
-    public Series OtherSeries { get; private set; } = default!;
 
     public Location Store { get; private set; } = default!;
 
@@ -84,7 +80,6 @@ public sealed class ScanTerminalFixture : IAsyncLifetime
 
         var handheldType = db.Set<TerminalType>().Single(t => t.Code == "handheld");
         Series = Row(new Series { Code = "T1", Name = "Série T1" });
-        OtherSeries = Row(new Series { Code = "T2", Name = "Série T2" });
         Handheld = Row(new Terminal { Code = "H1", Name = "Portátil 1", TerminalTypeId = handheldType.Id, SeriesId = Series.Id });
         FixedTerminal = Row(new Terminal { Code = "F1", Name = "Fixo 1", TerminalTypeId = TerminalType.FixedId, SeriesId = Series.Id });
 
@@ -153,6 +148,35 @@ public sealed class ScanTerminalFixture : IAsyncLifetime
         await client.InitAsync("127.0.0.1", Port, terminalId);
         Assert.True(await client.TryConnectAsync());
         return client;
+    }
+
+    /// <summary>
+    /// A new series without documents.
+    /// </summary>
+    public async Task<Series> AddSeriesAsync(string code)
+    {
+        await using var scope = App.Services.CreateAsyncScope();
+        var db = scope.ServiceProvider.GetRequiredService<AppDbContext>();
+        var series = new Series { Id = Guid.NewGuid(), Code = code, Name = $"Série {code}", CreatedAt = DateTime.UtcNow, UpdatedAt = DateTime.UtcNow };
+        db.Add(series);
+        await db.SaveChangesAsync();
+        return series;
+    }
+
+    /// <summary>
+    /// Saves an open stock movement ("MS") of the series from warehouse B to A, with one line of 3 eggs ordered, through the
+    /// circuit's document service; returns its Id.
+    /// </summary>
+    public async Task<Guid> SaveMovementAsync(ScanTerminalSession session, Series series)
+    {
+        var types = await session.Circuit.GetRequiredService<IDocumentTypeService>().GetAllAsync();
+        var statuses = await session.Circuit.GetRequiredService<IDocumentStatusService>().GetAllAsync();
+        return await session.Circuit.GetRequiredService<IDocumentService>().SaveDocumentAsync(new Document
+        {
+            DocumentType = types.Single(t => t.Code == "MS"), DocumentStatus = statuses.Single(s => s.Code == "open"),
+            Series = series, Date = DateTime.Today, OriginLocationId = WarehouseB.Id, DestinationLocationId = WarehouseA.Id,
+            DocumentLines = [new DocumentLine { LineNumber = 1, ProductId = Egg.Id, UOMId = UOM.BaseUnitId, UOMFactor = 1, OrderedQuantity = 3 }],
+        });
     }
 
     public async Task DisposeAsync()
