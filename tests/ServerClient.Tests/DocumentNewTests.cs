@@ -109,6 +109,8 @@ public class DocumentNewTests(ScanTerminalFixture server)
         cut.WaitForAssertion(() => Assert.Contains("Criar Movimento de stock", cut.Markup));
 
         Assert.True(Button(cut, "Confirmar").HasAttribute("disabled"));
+        // No origin is chosen, so the origin shows none (not the store of the first group).
+        Assert.DoesNotContain(server.Store.Name, cut.FindComponents<MudSelect<Location>>()[0].Markup);
     }
 
     [Fact]
