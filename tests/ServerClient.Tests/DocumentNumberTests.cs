@@ -4,7 +4,7 @@ using Xunit;
 namespace ServerClient.Tests;
 
 /// <summary>
-/// The document save numbers a new document per series and document type (through the API hub).
+/// The document save numbers a new document per series and document type (read back through the API hub).
 /// </summary>
 [Collection(ScanTerminalCollection.Name)]
 public class DocumentNumberTests(ScanTerminalFixture server)
