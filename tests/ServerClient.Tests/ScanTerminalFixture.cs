@@ -10,6 +10,7 @@ using Server.Tests;
 using Shared.Client.Interfaces;
 using Shared.Common.Entities;
 using Shared.Data.DbContexts;
+using Shared.Interfaces;
 using Xunit;
 
 namespace ServerClient.Tests;
@@ -41,9 +42,11 @@ public sealed class ScanTerminalFixture : IAsyncLifetime
     public Location WarehouseB { get; private set; } = default!;
 
     /// <summary>
-    /// 5 units of it lie in warehouse B (a closed "MS" stock movement).
+    /// Tracked by lot; 5 units of it (<see cref="EggLot"/>) lie in warehouse B (a closed "MS" stock movement).
     /// </summary>
     public Product Egg { get; private set; } = default!;
+
+    public Lot EggLot { get; private set; } = default!;
 
     public Customer Customer { get; private set; } = default!;
 
@@ -73,7 +76,9 @@ public sealed class ScanTerminalFixture : IAsyncLifetime
         WarehouseA = Row(new Location { Code = "A", Name = "Armazém A", TypeId = warehouseType.Id, ParentId = Store.Id, Active = true });
         WarehouseB = Row(new Location { Code = "B", Name = "Armazém B", TypeId = warehouseType.Id, ParentId = Store.Id, Active = true });
 
-        Egg = Row(new Product { Name = "Ovo L", UOMId = UOM.BaseUnitId, ProductTypeId = ProductType.RawEggId, Active = true });
+        var byLot = Row(new StockTrackingType { Code = "lot", Name = "Lote" });
+        Egg = Row(new Product { Name = "Ovo L", UOMId = UOM.BaseUnitId, ProductTypeId = ProductType.RawEggId, StockTrackingTypeId = byLot.Id, Active = true });
+        EggLot = Row(new Lot { Code = "L1", ProductId = Egg.Id, LotTypeId = LotType.RawEggId, SeriesId = Series.Id });
         var movement = Row(new Document
         {
             DocumentTypeId = db.Set<DocumentType>().Single(t => t.Code == "MS").Id,
@@ -83,7 +88,7 @@ public sealed class ScanTerminalFixture : IAsyncLifetime
         var line = Row(new DocumentLine { DocumentId = movement.Id, LineNumber = 1, ProductId = Egg.Id, UOMId = UOM.BaseUnitId, UOMFactor = 1, Quantity = 5 });
         Row(new DocumentLineAllocation
         {
-            DocumentId = movement.Id, DocumentLineId = line.Id, ProductId = Egg.Id, UOMId = UOM.BaseUnitId, UOMFactor = 1, Quantity = 5,
+            DocumentId = movement.Id, DocumentLineId = line.Id, ProductId = Egg.Id, UOMId = UOM.BaseUnitId, UOMFactor = 1, Quantity = 5, LotId = EggLot.Id,
             DestinationLocationId = WarehouseB.Id,
         });
 
@@ -130,6 +135,35 @@ public sealed class ScanTerminalFixture : IAsyncLifetime
         await client.InitAsync("127.0.0.1", Port, terminalId);
         Assert.True(await client.TryConnectAsync());
         return client;
+    }
+
+    /// <summary>
+    /// A new series without documents.
+    /// </summary>
+    public async Task<Series> AddSeriesAsync(string code)
+    {
+        await using var scope = App.Services.CreateAsyncScope();
+        var db = scope.ServiceProvider.GetRequiredService<AppDbContext>();
+        var series = new Series { Id = Guid.NewGuid(), Code = code, Name = $"Série {code}", CreatedAt = DateTime.UtcNow, UpdatedAt = DateTime.UtcNow };
+        db.Add(series);
+        await db.SaveChangesAsync();
+        return series;
+    }
+
+    /// <summary>
+    /// Saves an open stock movement ("MS") of the series from warehouse B to A, with one line of 3 eggs ordered, through the
+    /// circuit's document service; returns its Id.
+    /// </summary>
+    public async Task<Guid> SaveMovementAsync(ScanTerminalSession session, Series series)
+    {
+        var types = await session.Circuit.GetRequiredService<IDocumentTypeService>().GetAllAsync();
+        var statuses = await session.Circuit.GetRequiredService<IDocumentStatusService>().GetAllAsync();
+        return await session.Circuit.GetRequiredService<IDocumentService>().SaveDocumentAsync(new Document
+        {
+            DocumentType = types.Single(t => t.Code == "MS"), DocumentStatus = statuses.Single(s => s.Code == "open"),
+            Series = series, Date = DateTime.Today, OriginLocationId = WarehouseB.Id, DestinationLocationId = WarehouseA.Id,
+            DocumentLines = [new DocumentLine { LineNumber = 1, ProductId = Egg.Id, UOMId = UOM.BaseUnitId, UOMFactor = 1, OrderedQuantity = 3 }],
+        });
     }
 
     public async Task DisposeAsync()
