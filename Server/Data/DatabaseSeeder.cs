@@ -37,6 +37,8 @@ public static class DatabaseSeeder
             Row(new Company { Name = "", VatNumber = "" }, Id(0x1e, 1));
         Row(new UOM { Code = "un", Name = "Unidade", Abbreviation = "un", Factor = 1, UomType = UomType.Global }, UOM.BaseUnitId);
         Row(new ProductType { Code = "rawegg", Name = "Ovo cru" }, ProductType.RawEggId);
+        // The handheld's allocation dialog asks for a lot where the product's stock tracking type is "lot".
+        Row(new StockTrackingType { Code = "lot", Name = "Lote" }, Id(0x1f, 1));
         Row(new EggGrade { Code = "A", Name = "Classe A" }, EggGrade.AId);
         Row(new EggDefect { Code = "dirty", Name = "Sujo" }, EggDefect.DirtyId);
 

@@ -76,7 +76,7 @@ public sealed class ScanTerminalFixture : IAsyncLifetime
         WarehouseA = Row(new Location { Code = "A", Name = "Armazém A", TypeId = warehouseType.Id, ParentId = Store.Id, Active = true });
         WarehouseB = Row(new Location { Code = "B", Name = "Armazém B", TypeId = warehouseType.Id, ParentId = Store.Id, Active = true });
 
-        var byLot = Row(new StockTrackingType { Code = "lot", Name = "Lote" });
+        var byLot = db.Set<StockTrackingType>().Single(t => t.Code == "lot");
         Egg = Row(new Product { Name = "Ovo L", UOMId = UOM.BaseUnitId, ProductTypeId = ProductType.RawEggId, StockTrackingTypeId = byLot.Id, Active = true });
         EggLot = Row(new Lot { Code = "L1", ProductId = Egg.Id, LotTypeId = LotType.RawEggId, SeriesId = Series.Id });
         var movement = Row(new Document
