@@ -219,6 +219,19 @@ public class ProductionRunTests : IDisposable
     }
 
     [Fact]
+    public async Task Activating_an_active_supply_again_keeps_it_with_its_tracks_and_one_batch_link()
+    {
+        var run = await CreateRunAsync(r => r.ProductionRunSupplies![0].TracksStr = "1");
+
+        await _s.Service().ActivateSupplyAsync(run.Id!.Value, run.ProductionRunSupplies![0].Id!.Value);
+
+        var supply = Assert.Single((await LoadAsync(run.Id!.Value)).ProductionRunSupplies!);
+        Assert.Equal("active", supply.ProductionRunSupplyStatus!.Code);
+        Assert.Equal("1", supply.TracksStr);
+        Assert.Equal(run.ProductionBatches![0].Id, Assert.Single(supply.ProductionRunSupplyBatches!).ProductionBatchId);
+    }
+
+    [Fact]
     public async Task Dirty_eggs_of_a_confirmed_supply_batch_are_booked_as_industry_eggs_and_a_second_confirmation_replaces_them()
     {
         var run = await StartedRunAsync();

@@ -1201,7 +1201,8 @@ public class DBProductionRunService : DBBaseEntityService<ProductionRun>, IProdu
 
                 // Remove other lanes from the other supplies, already in use from the current production batch
                 List<ProductionRunSupplyModel> productionRunSuppliesToRemove = [];
-                foreach (ProductionRunSupplyModel productionRunSupply2 in currentProductionBatch.ActiveProductionRunSupplies)
+                foreach (ProductionRunSupplyModel productionRunSupply2 in currentProductionBatch.ActiveProductionRunSupplies
+                    .Where(x => x.Id != productionRunSupply.Id))
                 {
                     if (productionRunSupply2.EggProductionSystem.Id != productionRunSupply.EggProductionSystem.Id)
                     {
