@@ -67,6 +67,21 @@ public class DocumentDetailTests(ScanTerminalFixture server)
     }
 
     [Fact]
+    public async Task Header_dialog_shows_the_saved_stores_by_name_and_offers_the_origins_other_stores()
+    {
+        await using var session = server.CreateSession();
+        var (page, dialogs, _) = await OpenAsync(session);
+
+        await page.InvokeAsync(() => page.FindAll("button").Single(b => b.TextContent.Trim() == "Editar cabeçalho").Click());
+
+        dialogs.WaitForAssertion(() => Assert.Equal(2, dialogs.FindComponents<MudSelect<Location>>().Count), Wait);
+        var header = dialogs.FindComponent<Server.Client.Dialogs.DocumentHeaderDialog>().Instance;
+        dialogs.WaitForAssertion(() => Assert.NotEmpty(header.DestinationLocations), Wait);
+        Assert.Equal(server.WarehouseA.Id, Assert.Single(header.DestinationLocations.Values.SelectMany(l => l)).Id);
+        Assert.Equal(["Armazém B", "Armazém A"], dialogs.FindAll("input.mud-select-input").Select(i => i.GetAttribute("value")));
+    }
+
+    [Fact]
     public async Task Allocation_taken_from_a_stock_level_is_edited_and_saved()
     {
         await using var session = server.CreateSession();

@@ -177,7 +177,8 @@ public class DocumentHeaderDialog : ComponentBase
             item.OpenComponent<MudSelect<Location>>(2);
             item.AddComponentParameter(3, "Value", value);
             item.AddComponentParameter(4, "ValueChanged", valueChanged);
-            item.AddComponentParameter(5, "ChildContent", (RenderFragment)(select =>
+            item.AddComponentParameter(5, "ToStringFunc", (Func<Location?, string?>)(location => location?.Name));
+            item.AddComponentParameter(6, "ChildContent", (RenderFragment)(select =>
             {
                 foreach (var (parentLocation, childLocations) in locations)
                 {
@@ -277,7 +278,7 @@ public class DocumentHeaderDialog : ComponentBase
         
         // Incoming has no origin selector, so OnOriginLocationChanged never fills the destination
         // list. It has to be loaded here instead, and it is built with the same grouping rule as
-        // the origin list.
+        // the origin list. The other types fill it for the document's origin.
         if (DocumentModel.DocumentType.OperationType == OperationType.Incoming)
         {
             var allDestinationLocations = await LocationService.GetAllAsync(new LocationFilter
@@ -286,6 +287,10 @@ public class DocumentHeaderDialog : ComponentBase
             }, ["Parent"]);
         
             DestinationLocations = allDestinationLocations.Where(l => l.Parent is not null).GroupBy(l => l.Parent!.Id).ToDictionary(g => g.First().Parent!, g => g.ToList());
+        }
+        else
+        {
+            await OnOriginLocationChanged();
         }
     }
     
