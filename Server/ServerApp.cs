@@ -52,7 +52,7 @@ public static class ServerApp
     }
 
     /// <summary>
-    /// Creates the database with its schema and the fixed rows when it does not exist yet.
+    /// Creates the database with its schema, the fixed rows and the first user when it does not exist yet.
     /// </summary>
     public static async Task InitializeDatabaseAsync(IServiceProvider services)
     {
@@ -68,7 +68,10 @@ public static class ServerApp
 
         if (await dbContext.Database.EnsureCreatedAsync())
         {
-            await DatabaseSeeder.SeedAsync(dbContext);
+            // The first user, who signs in to the Backoffice, from the settings FirstUser:Username and FirstUser:Password.
+            var firstUser = scope.ServiceProvider.GetRequiredService<IConfiguration>().GetSection("FirstUser");
+            await DatabaseSeeder.SeedAsync(dbContext, firstUser: new Shared.Common.Entities.User
+                { Username = firstUser["Username"]!, Name = firstUser["Username"]!, Password = firstUser["Password"], Active = true });
         }
     }
 

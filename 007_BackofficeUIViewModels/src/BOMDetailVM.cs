@@ -1,3 +1,4 @@
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows;
@@ -26,7 +27,7 @@ public partial class BOMDetailVM : ObservableObject
 	public event Action<bool, BOM?>? RequestClose;
 
 	[ObservableProperty]
-	public partial List<ActivityStatus> ActivityStatuses { get; set; } = [];
+	public partial ObservableCollection<ActivityStatus> ActivityStatuses { get; set; } = [];
 
 	[ObservableProperty]
 	[NotifyCanExecuteChangedFor(nameof(EditBOMLineCommand))]

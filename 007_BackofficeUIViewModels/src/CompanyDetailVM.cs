@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
@@ -149,7 +150,7 @@ public partial class CompanyDetailVM : ObservableObject
     private CompanyModel companyModel = new CompanyModel();
 
     [ObservableProperty]
-    public List<Country> countries = new();
+    public ObservableCollection<Country> countries = new();
 
     /// <summary>
     /// Save is enabled only while the model has unsaved changes.

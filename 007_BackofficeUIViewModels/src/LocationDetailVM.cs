@@ -12,6 +12,7 @@ using Shared.DI.Infrastructure;
 using Shared.Interfaces;
 using Shared.Ui.Enums;
 using Shared.Ui.Interfaces;
+using System.Collections.ObjectModel;
 using System.Text;
 using System.Windows;
 
@@ -64,13 +65,13 @@ namespace Backoffice.UI.ViewModels
         private LocationModel locationModel = new LocationModel();
 
         [ObservableProperty]
-        public List<Location> parentLocations = [];
+        public ObservableCollection<Location> parentLocations = [];
 
         [ObservableProperty]
-        public List<LocationType> locationTypes = [];
+        public ObservableCollection<LocationType> locationTypes = [];
 
         [ObservableProperty]
-        public List<Country> countries = [];
+        public ObservableCollection<Country> countries = [];
 
         [ObservableProperty]
         public Visibility ediTabVisible = Visibility.Collapsed;

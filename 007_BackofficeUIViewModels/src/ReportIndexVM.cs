@@ -110,7 +110,7 @@ namespace Backoffice.UI.ViewModels
             if (SelectedReportType == null)
                 return;
 
-            var list = await _reportFileService.GetAllAsync(false);
+            var list = await _reportFileService.GetAllAsync(true);
             var reportFiles = list.ToList();
             _uiThreadHelper.RunOnUIThread(() =>
             {

@@ -61,16 +61,16 @@ namespace Backoffice.UI.ViewModels
         private TerminalModel _terminalModel = new();
 
         [ObservableProperty]
-        private List<Location> locations = [];
+        private ObservableCollection<Location> locations = [];
 
         [ObservableProperty]
-        private List<Series> series = [];
+        private ObservableCollection<Series> series = [];
 
         [ObservableProperty]
-        private List<TerminalTemplate> terminalTemplates = [];
+        private ObservableCollection<TerminalTemplate> terminalTemplates = [];
 
         [ObservableProperty]
-        private List<TerminalType> terminalTypes = [];
+        private ObservableCollection<TerminalType> terminalTypes = [];
 
         [ObservableProperty]
         public ObservableCollection<ReportFile> documentReports = [];

@@ -15,7 +15,8 @@ public static class DatabaseSeeder
     /// <param name="terminal">A terminal's local database: no company row (the sync brings the Server's), and the rows
     /// are stamped as of <see cref="DateTime.UnixEpoch"/>, so the syncs that pull the rows changed after the newest
     /// local one still pull every row of the Server.</param>
-    public static async Task SeedAsync(AppDbContext dbContext, bool terminal = false)
+    /// <param name="firstUser">The Server's first user; a terminal gets its users by the sync.</param>
+    public static async Task SeedAsync(AppDbContext dbContext, bool terminal = false, User? firstUser = null)
     {
         var now = terminal ? DateTime.UnixEpoch : DateTime.UtcNow;
 
@@ -35,6 +36,8 @@ public static class DatabaseSeeder
         // The one company row that Company_GetAsync answers and the Backoffice fills in.
         if (!terminal)
             Row(new Company { Name = "", VatNumber = "" }, Id(0x1e, 1));
+        if (firstUser != null)
+            Row(firstUser, Id(0x20, 1));
         Row(new UOM { Code = "un", Name = "Unidade", Abbreviation = "un", Factor = 1, UomType = UomType.Global }, UOM.BaseUnitId);
         Row(new ProductType { Code = "rawegg", Name = "Ovo cru" }, ProductType.RawEggId);
         // The handheld's allocation dialog asks for a lot where the product's stock tracking type is "lot".

@@ -5,6 +5,7 @@ using Shared.Common.Filters;
 using Shared.Events;
 using Shared.Events.Models;
 using Shared.Events.Services;
+using Shared.ImportExport.Services;
 using Shared.Util;
 using Xunit;
 
@@ -16,6 +17,32 @@ namespace Backoffice.Tests;
 /// </summary>
 public class BackofficeServicesTests(BackofficeFixture backoffice) : IClassFixture<BackofficeFixture>
 {
+    [Fact]
+    public async Task An_exported_carrier_list_with_empty_fields_imports_back_and_raises_its_events()
+    {
+        var client = await backoffice.ConnectAsync();
+        var events = new EntityEventStore();
+        var carriers = new ApiCarrierService(client, events);
+        // As the carrier window creates a carrier: the texts not filled in are empty.
+        var id = await carriers.SaveAsync(new Carrier
+        {
+            Code = "TX", Name = "Transportes X", VatNumber = "", CarrierTypeCode = CarrierTypeCode.External, CarrierType = null,
+            Address = "Rua 1", Address2 = "", City = "", PostalCode = "", Phone = "", Email = "", Gln = "", Active = true
+        });
+        List<(Guid, EntityEventType)> raised = [];
+        events.RegisterHandler<EntityChangedEvent<Carrier, Guid>>(e => raised.Add((e.EntityId, e.EntityEventType)));
+
+        var file = (await new ExportService(client).ExportAllToXlsxAsync<Carrier>())!;
+        var result = await new ImportService(client, events).ImportFromXlsxAsync<Carrier>(new MemoryStream(file));
+
+        Assert.Contains(id, result.UpdatedIds);
+        Assert.Equal(result.UpdatedIds.Select(u => (u, EntityEventType.Updated)), raised);
+        var imported = (await carriers.GetAllAsync()).Single(c => c.Id == id);
+        Assert.Equal(("Rua 1", "", ""), (imported.Address, imported.Address2, imported.Gln));
+
+        await client.DisconnectAsync();
+    }
+
     [Fact]
     public async Task Pack_spec_saves_with_levels_and_materials_and_an_update_drops_the_removed_ones()
     {

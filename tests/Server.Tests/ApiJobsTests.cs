@@ -81,6 +81,11 @@ public class ApiJobsTests(ServerFixture server) : IClassFixture<ServerFixture>
         Assert.Equal(id, (await auth.LoginWithPinCode("1357"))!.User.Id);
         Assert.Null(await auth.LoginWithPinCode("9999"));
 
+        // The first user, which a new database gets from the settings.
+        var firstUser = server.App.Configuration.GetSection("FirstUser");
+        Assert.NotNull(await auth.Login(firstUser["Username"]!, firstUser["Password"]!));
+        Assert.Null(await auth.Login(firstUser["Username"]!, "errada"));
+
         await client.DisconnectAsync();
     }
 }

@@ -10,6 +10,7 @@ using Shared.Data.DbContexts;
 using Shared.Events;
 using Shared.Events.Models;
 using Shared.Events.Services;
+using Shared.Util;
 using Xunit;
 
 namespace Server.Tests;
@@ -117,6 +118,30 @@ public class BackofficeServicesTests(ServerFixture server) : IClassFixture<Serve
         Assert.Equal((printerHostId, "Laser"), (saved.DocumentPrinterTerminalId, saved.DocumentPrinter));
         Assert.Equal(("Guia de remessa", 2, "Etiqueta palete"), (saved.DocumentReport, saved.DocumentNumCopies, saved.PalletLabelReport));
         Assert.Equal("", (await terminals.FindByIdAsync(printerHostId))!.PackagingLabelPrinter);
+    }
+
+    [Fact]
+    public async Task A_terminal_naming_one_location_in_all_three_fields_saves_again()
+    {
+        var client = await server.ConnectAsync();
+        var terminals = new ApiTerminalService(client, new EntityEventStore());
+        // As TerminalDetailVM: each field from its own fetch.
+        async Task<Location> FetchAsync() => (await client.Hub.Location_GetAllAsync()).First();
+        var model = new TerminalModel { Code = "L1", Name = "Linha 1", Active = true, Location = await FetchAsync(),
+            ComponentLocation = await FetchAsync(), FinishedProductLocation = await FetchAsync(),
+            TerminalType = Seeded<TerminalType>(t => t.Code == "fixed") };
+        var id = await terminals.SaveAsync(model.GetEntity());
+
+        var saved = new TerminalModel((await terminals.FindByIdAsync(id, TerminalUtil.EditIncludes))!);
+        saved.Name = "Linha 1A";
+        saved.ComponentLocation = await FetchAsync();
+        saved.FinishedProductLocation = await FetchAsync();
+        saved.Location = await FetchAsync();
+        Assert.Equal(id, await terminals.SaveAsync(saved.GetEntity()));
+
+        var again = (await terminals.FindByIdAsync(id, TerminalUtil.EditIncludes))!;
+        Assert.Equal("Linha 1A", again.Name);
+        Assert.Equal([again.LocationId, again.LocationId], new[] { again.ComponentLocationId, again.FinishedProductLocationId });
     }
 
     [Fact]

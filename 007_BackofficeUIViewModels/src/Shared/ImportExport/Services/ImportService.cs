@@ -1,6 +1,10 @@
 using System.Globalization;
+using System.Reflection;
 using ClosedXML.Excel;
 using Shared.Client.Interfaces;
+using Shared.Common.Entities;
+using Shared.Events;
+using Shared.Events.Interfaces;
 using Shared.Interfaces;
 
 namespace Shared.ImportExport.Services;
@@ -8,30 +12,40 @@ namespace Shared.ImportExport.Services;
 /// <summary>
 /// Reads entities from an XLSX workbook laid out as <see cref="ExportService"/> writes it (header row
 /// of property names; unknown columns are skipped) and stores them through the API hub's
-/// <c>{Entity}_SaveManyAsync</c>: rows with an Id update, rows without one are created.
+/// <c>{Entity}_SaveManyAsync</c>: rows with an Id update, rows without one are created. Each stored row raises its
+/// created or updated event, as the client services' saves do.
 /// </summary>
 public class ImportService
 {
     private readonly IApiClient _apiClient;
+    private readonly IEntityEventStore _entityEventStore;
 
-    public ImportService(IApiClient apiClient)
+    public ImportService(IApiClient apiClient, IEntityEventStore entityEventStore)
     {
         _apiClient = apiClient;
+        _entityEventStore = entityEventStore;
     }
 
-    public async Task<SaveManyResult> ImportFromXlsxAsync<T>(Stream stream)
+    public async Task<SaveManyResult> ImportFromXlsxAsync<T>(Stream stream) where T : BaseEntity
     {
         var method = HubMethods.Find<T>("SaveManyAsync")
             ?? throw new NotSupportedException($"A importação de {typeof(T).Name} não está disponível.");
 
         var items = Read<T>(stream);
-        return await HubMethods.InvokeAsync<SaveManyResult>(_apiClient.Hub, method, items)
+        var result = await HubMethods.InvokeAsync<SaveManyResult>(_apiClient.Hub, method, items)
             ?? new SaveManyResult { CreatedIds = [], UpdatedIds = [] };
+
+        foreach (var id in result.CreatedIds)
+            await _entityEventStore.Raise<EntityChangedEvent<T, Guid>>(new EntityCreatedEvent<T, Guid>(id));
+        foreach (var id in result.UpdatedIds)
+            await _entityEventStore.Raise<EntityChangedEvent<T, Guid>>(new EntityUpdatedEvent<T, Guid>(id));
+        return result;
     }
 
     private static List<T> Read<T>(Stream stream)
     {
         var columns = XlsxColumns.Of<T>().ToDictionary(p => p.Name, StringComparer.OrdinalIgnoreCase);
+        var nullability = new NullabilityInfoContext();
         using var workbook = new XLWorkbook(stream);
         var sheet = workbook.Worksheet(1);
         var used = sheet.RangeUsed();
@@ -50,7 +64,12 @@ public class ImportService
 
                 var cell = row.Cell(c + 1);
                 if (cell.IsEmpty())
+                {
+                    // An empty cell of a text that can't be null (as Carrier.Gln) is empty text.
+                    if (property.PropertyType == typeof(string) && nullability.Create(property).WriteState == NullabilityState.NotNull)
+                        property.SetValue(item, "");
                     continue;
+                }
 
                 property.SetValue(item, Convert(cell, property.PropertyType));
             }
