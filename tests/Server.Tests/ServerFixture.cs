@@ -34,6 +34,9 @@ public sealed class ServerFixture : IAsyncLifetime
             "--Urls=http://127.0.0.1:0",
             $"--ConnectionStrings:Default=Data Source={dbPath}",
             $"--ReportsDirectory={dbPath}-reports",
+            // The first user, as Server/appsettings.json gives it (a test's output may hold another program's settings).
+            "--FirstUser:Username=admin",
+            "--FirstUser:Password=admin",
             "--Logging:LogLevel:Default=Warning"
         ]);
         await ServerApp.InitializeDatabaseAsync(app.Services);
