@@ -1059,7 +1059,7 @@ public class DBSyncManager
     }
     
     /// <summary>
-    /// Pushes only active lots of this terminal's series, whatever their timestamps.
+    /// Pushes every local lot of this terminal's series, inactive ones included, whatever their timestamps.
     /// </summary>
     public async Task SyncLocalLots()
     {
@@ -1073,7 +1073,7 @@ public class DBSyncManager
             await _lotRepository.GetLastUpdatedAtAsync(filter, false);
         
         // local stock
-        var localStock = await _lotRepository.GetAllAsync(filter, null, false);
+        var localStock = await _lotRepository.GetAllAsync(filter, null, true);
     
         if (localStock.Count > 0)
         {
