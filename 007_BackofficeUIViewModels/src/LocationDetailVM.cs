@@ -90,19 +90,27 @@ namespace Backoffice.UI.ViewModels
             _messageDialogService = ServiceLocator.GetRequiredService<IMessageDialogService>();
             _uiThreadHelper = ServiceLocator.GetRequiredService<IUIThreadHelper>();
 
-            InitializeAsync(locationId);
+            _ = InitializeAsync(locationId);
         }
 
         private async Task InitializeAsync(Guid? locationId)
         {
             // The lists must be loaded first, because both branches below pick items from them
             // with First, which throws when nothing matches.
-            await RefreshDataAsync();
+            try
+            {
+                await RefreshDataAsync();
 
-            if (!locationId.HasValue)
-                PrepareNewLocation();
-            else
-                await LoadLocationAsync(locationId.Value);
+                if (!locationId.HasValue)
+                    PrepareNewLocation();
+                else
+                    await LoadLocationAsync(locationId.Value);
+            }
+            catch (Exception ex)
+            {
+                _uiThreadHelper.RunOnUIThread(() =>
+                    _messageDialogService.Show($"Erro ao carregar local: {ex.Message}", "Erro", MessageDialogButton.OK, MessageDialogIcon.Error));
+            }
         }
 
         protected async Task RefreshDataAsync()
