@@ -43,13 +43,20 @@ public partial class PackSpecProductDetailVM : ObservableObject
         if (packSpecProduct != null)
             PackSpecProductModel = new PackSpecProductModel(packSpecProduct);
 
-        // Not awaited; an exception thrown while loading is not shown to the user.
+        // Not awaited; an exception thrown while loading is shown to the user by InitializeAsync.
         InitializeAsync();
     }
 
     private async Task InitializeAsync()
     {
-        await RefreshDataAsync();
+        try
+        {
+            await RefreshDataAsync();
+        }
+        catch (Exception ex)
+        {
+            _messageDialogService.Show($"Erro ao carregar dados: {ex.Message}", "Erro", Shared.Ui.Enums.MessageDialogButton.OK, Shared.Ui.Enums.MessageDialogIcon.Error);
+        }
 
         // An existing link (with an Id) gets its stored spec and units matched to the loaded
         // lists; a new one gets the first unit for both, or null when there are none.
