@@ -1,5 +1,6 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
+using Microsoft.Extensions.Logging;
 using Shared.Client.Wpf.BackofficeWindows;
 using Shared.Common.Entities;
 using Shared.Common.Filters;
@@ -15,6 +16,8 @@ public partial class StockLevelIndexVM : ObservableObject
     #region Private Fields
     private readonly IInventoryService _inventoryService;
     private readonly ILocationService _locationService;
+    private readonly ILogger<StockLevelIndexVM> _logger;
+    private int _stockLevelsRequestVersion;
 
     #endregion
 
@@ -33,13 +36,14 @@ public partial class StockLevelIndexVM : ObservableObject
 
     #endregion
     #region Constructors
-    public StockLevelIndexVM(IInventoryService inventoryService, ILocationService locationService)
+    public StockLevelIndexVM(IInventoryService inventoryService, ILocationService locationService, ILogger<StockLevelIndexVM> logger)
     {
         _inventoryService = inventoryService;
         _locationService = locationService;
+        _logger = logger;
 
         // Fire-and-forget: the constructor returns before data arrives, and an exception here is
-        // not observed by the caller.
+        // logged by InitializeAsync.
         InitializeAsync();
     }
     #endregion
@@ -49,8 +53,15 @@ public partial class StockLevelIndexVM : ObservableObject
     private async Task InitializeAsync()
     {
         // Locations load first so a kept selection exists before stock levels are fetched with it.
-        await RefreshData();
-        await RefreshStockLevels();
+        try
+        {
+            await RefreshData();
+            await RefreshStockLevels();
+        }
+        catch (Exception ex)
+        {
+            _logger.LogError(ex, "Failed to load stock level data");
+        }
     }
     #endregion
 
@@ -106,6 +117,7 @@ public partial class StockLevelIndexVM : ObservableObject
     }
     private async Task RefreshStockLevels()
     {
+        var version = Interlocked.Increment(ref _stockLevelsRequestVersion);
         var results = await _inventoryService.GetStockLevelsAsync(new InventoryFilter
         {
             LocationIds = SelectedLocation is not null ? [SelectedLocation.Id!.Value] : null,
@@ -113,6 +125,7 @@ public partial class StockLevelIndexVM : ObservableObject
             LotCode = LotCode
         });
 
+        if (version != Volatile.Read(ref _stockLevelsRequestVersion)) return;
         StockLevels.Clear();
         foreach (var result in results)
         {
@@ -156,19 +169,22 @@ public partial class StockLevelIndexVM : ObservableObject
     #region Property Changed Hooks
     /// <summary>
     /// Each filter change triggers its own fetch, so several quick changes can run overlapping
-    /// refreshes that each clear and refill the list.
+    /// refreshes; only the most recent one refills the list.
     /// </summary>
     async partial void OnSelectedLocationChanged(Location? oldValue, Location? newValue)
     {
-        await RefreshStockLevels();
+        try { await RefreshStockLevels(); }
+        catch (Exception ex) { _logger.LogError(ex, "Failed to refresh stock levels"); }
     }
     async partial void OnSelectedProductChanged(Product? oldValue, Product? newValue)
     {
-        await RefreshStockLevels();
+        try { await RefreshStockLevels(); }
+        catch (Exception ex) { _logger.LogError(ex, "Failed to refresh stock levels"); }
     }
     async partial void OnLotCodeChanged(string oldValue, string newValue)
     {
-        await RefreshStockLevels();
+        try { await RefreshStockLevels(); }
+        catch (Exception ex) { _logger.LogError(ex, "Failed to refresh stock levels"); }
     }
     #endregion
 }
