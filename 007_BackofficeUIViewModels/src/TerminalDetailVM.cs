@@ -224,14 +224,14 @@ namespace Backoffice.UI.ViewModels
         {
             await _uiThreadHelper.RunOnUIThreadAsync(async () =>
             {
-                Locations.Clear();
-
                 var dbLocations = await _locationService.GetAllAsync();
 
                 var selectedLocationId = TerminalModel.Location?.Id;
                 // Cleared before the list is rebuilt so the selection never points at an object
                 // that is no longer in the list.
                 TerminalModel.Location = null;
+
+                Locations.Clear();
 
                 foreach (var i in dbLocations) Locations.Add(i);
 
@@ -244,11 +244,11 @@ namespace Backoffice.UI.ViewModels
         {
             await _uiThreadHelper.RunOnUIThreadAsync(async () =>
             {
+                var selectedComponentLocationId = TerminalModel.ComponentLocation?.Id;
+
                 ComponentLocations.Clear();
 
                 var dbLocations = await _locationService.GetAllAsync();
-
-                var selectedComponentLocationId = TerminalModel.ComponentLocation?.Id;
 
                 foreach (var i in dbLocations) ComponentLocations.Add(i);
 
@@ -262,11 +262,11 @@ namespace Backoffice.UI.ViewModels
         {
             await _uiThreadHelper.RunOnUIThreadAsync(async () =>
             {
+                var selectedFinishedLocationId = TerminalModel.FinishedProductLocation?.Id;
+
                 FinishedProductLocations.Clear();
 
                 var dbLocations = await _locationService.GetAllAsync();
-
-                var selectedFinishedLocationId = TerminalModel.FinishedProductLocation?.Id;
 
                 foreach (var i in dbLocations) FinishedProductLocations.Add(i);
 
@@ -279,12 +279,12 @@ namespace Backoffice.UI.ViewModels
         {
             await _uiThreadHelper.RunOnUIThreadAsync(async () =>
             {
-                Series.Clear();
-
                 var list = await _seriesService.GetAllAsync();
 
                 var selectedSeriesId = TerminalModel.Series?.Id;
                 TerminalModel.Series = null;
+
+                Series.Clear();
 
                 foreach (var i in list) Series.Add(i);
 
@@ -297,8 +297,6 @@ namespace Backoffice.UI.ViewModels
         {
             await _uiThreadHelper.RunOnUIThreadAsync(async () =>
             {
-                TerminalPrinters.Clear();
-
                 // Terminal is included for the grouping in TerminalPrintersView.
                 var list = await _terminalPrinterService.GetAllAsync(["Terminal"]);
 
@@ -315,6 +313,8 @@ namespace Backoffice.UI.ViewModels
                 
                 var selectedPackagingLabelTerminalPrinterId = SelectedPackagingLabelTerminalPrinter?.Id;
                 SelectedPackagingLabelTerminalPrinter = null;
+
+                TerminalPrinters.Clear();
 
                 foreach (var i in list) TerminalPrinters.Add(i);
 
@@ -336,14 +336,14 @@ namespace Backoffice.UI.ViewModels
         {
             await _uiThreadHelper.RunOnUIThreadAsync(async () =>
             {
-                TerminalTemplates.Clear();
-
                 // Screens and their TerminalScreen are included because IsProductionTerminal reads
                 // their codes.
                 var list = await _terminalTemplateService.GetAllAsync(["TerminalTemplateScreens", "TerminalTemplateScreens.TerminalScreen"]);
 
                 var selectedTerminalTemplateId = TerminalModel.TerminalTemplate?.Id;
                 TerminalModel.TerminalTemplate = null;
+
+                TerminalTemplates.Clear();
 
                 foreach (var i in list) TerminalTemplates.Add(i);
 
@@ -356,12 +356,12 @@ namespace Backoffice.UI.ViewModels
         {
             await _uiThreadHelper.RunOnUIThreadAsync(async () =>
             {
-                TerminalTypes.Clear();
-
                 var list = await _terminalTypeService.GetAllAsync();
 
                 var selectedTerminalTypeId = TerminalModel.TerminalType?.Id;
                 TerminalModel.TerminalType = null;
+
+                TerminalTypes.Clear();
 
                 foreach (var i in list) TerminalTypes.Add(i);
 
@@ -419,8 +419,8 @@ namespace Backoffice.UI.ViewModels
             {
                 var l = await _eggGraderService.GetAllAsync();
 
-                // Unlike some other lists, the id is read before the list is cleared, but the
-                // effect is the same: reselect by id, or null.
+                // The id is read before the list is cleared, because clearing the bound list can
+                // reset the selection; it is then reselected by id, or null.
                 var selectedEggGraderId = TerminalModel.EggGrader?.Id;
 
                 EggGraders.Clear();
