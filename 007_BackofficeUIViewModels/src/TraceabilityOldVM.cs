@@ -246,7 +246,10 @@ public partial class TraceabilityOldVM : ObservableObject
 		return Walk(roots);
 	}
 
-	private async Task<TraceabilityLot> SomethingBackwardRecursive(StockMovement movement, CancellationToken ct)
+	private Task<TraceabilityLot> SomethingBackwardRecursive(StockMovement movement, CancellationToken ct)
+		=> SomethingBackwardRecursive(movement, ct, new System.Collections.Generic.HashSet<string>());
+
+	private async Task<TraceabilityLot> SomethingBackwardRecursive(StockMovement movement, CancellationToken ct, System.Collections.Generic.HashSet<string> visited)
 	{
 		ct.ThrowIfCancellationRequested();
 
@@ -264,6 +267,11 @@ public partial class TraceabilityOldVM : ObservableObject
 			, OriginLocation = movement.FromLocation
 			, DestinationLocation = movement.ToLocation
 		};
+
+		// A movement already expanded in this trace is returned as a childless node.
+		var visitKey = $"{movement.DocumentId}:{movement.Date:O}:{movement.ProductId}:{movement.Lot?.Id}:{movement.FromLocation?.Id}:{movement.ToLocation?.Id}:{movement.Quantity}:{movement.Direction}";
+		if (!visited.Add(visitKey))
+			return node;
 
 		// A production document at a physical location is an output; its children are the same
 		// document's inputs into virtual locations, the consumed materials.
@@ -293,7 +301,7 @@ public partial class TraceabilityOldVM : ObservableObject
 			foreach (var consumptionMovement in consumptionMovements)
 			{
 				ct.ThrowIfCancellationRequested();
-				node.Children.Add(await SomethingBackwardRecursive(consumptionMovement, ct).ConfigureAwait(false));
+				node.Children.Add(await SomethingBackwardRecursive(consumptionMovement, ct, visited).ConfigureAwait(false));
 			}
 		}
 		else if (movement.FromLocation is not null)
@@ -309,11 +317,12 @@ public partial class TraceabilityOldVM : ObservableObject
 
 			var orders = ohf.Where(cm => cm.Direction == StockMovementDirection.Input)
 				.Where(cm => cm.CounterpartLocation is null || cm.CounterpartLocation.Id != movement.LocationId)
+				.Where(cm => cm.Date <= movement.Date)
 				.ToList();
 			foreach (var order in orders)
 			{
 				ct.ThrowIfCancellationRequested();
-				node.Children.Add(await SomethingBackwardRecursive(order, ct).ConfigureAwait(false));
+				node.Children.Add(await SomethingBackwardRecursive(order, ct, visited).ConfigureAwait(false));
 			}
 		}
 
