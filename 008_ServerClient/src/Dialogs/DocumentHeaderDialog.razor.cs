@@ -80,6 +80,7 @@ public class DocumentHeaderDialog : ComponentBase
                     EventCallback.Factory.Create<Location>(this, async value =>
                     {
                         DocumentModel.OriginLocation = value;
+                        DocumentModel.DestinationLocation = null;
                         await OnOriginLocationChanged();
                     }),
                     OriginLocations);
@@ -345,9 +346,9 @@ public class DocumentHeaderDialog : ComponentBase
 
                 
                 // An External movement goes to another site: every stocked location whose parent
-                // differs from the origin's parent. Rows with no parent also pass this filter
-                // because their ParentId differs.
-                DestinationLocations = allDestinationLocations.Where(l => l.ParentId != DocumentModel.OriginLocation.ParentId)
+                // differs from the origin's parent. Rows with no parent are dropped, as in
+                // OnInitializedAsync.
+                DestinationLocations = allDestinationLocations.Where(l => l.Parent is not null && l.ParentId != DocumentModel.OriginLocation.ParentId)
                     .GroupBy(l => l.Parent!.Id).ToDictionary(g => g.First().Parent!, g => g.ToList());
                 
                 Console.WriteLine($"DestinationLocations.Count: {DestinationLocations.Count}");
