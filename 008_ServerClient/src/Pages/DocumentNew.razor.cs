@@ -117,6 +117,8 @@ namespace Server.Client.Pages
 
             isLoading = true;
             ChangeLoaderVisibility(true);
+            try
+            {
 
 
             _productTypes = await ProductTypeService.GetAllAsync();
@@ -125,8 +127,8 @@ namespace Server.Client.Pages
 
             var documentTypes = await DocumentTypeService.GetAllAsync();
 
-            // First throws when no document type has the route's code, and that exception is not
-            // caught here.
+            // First throws when no document type has the route's code; the catch below reports it
+            // and sends the user back.
             DocumentType = documentTypes.First(dt => dt.Code == DocTypeCode);
 
 
@@ -198,7 +200,17 @@ namespace Server.Client.Pages
 
 
             isLoading = false;
-            ChangeLoaderVisibility(false);
+            }
+            catch (Exception e)
+            {
+                // The page stays unrendered, as it has no document to show.
+                Snackbar.Add($"Erro interno : {e.Message}", Severity.Error, c => { c.SnackbarVariant = Variant.Filled; });
+                GoBack();
+            }
+            finally
+            {
+                ChangeLoaderVisibility(false);
+            }
 
         }
 
@@ -276,7 +288,7 @@ namespace Server.Client.Pages
                     var locations = await LocationService.GetAllAsync(new LocationFilter { HasStock = true }, ["Parent"]);
                     DestinationLocations =
                         locations
-                        .Where(l => l.ParentId != DocumentModel.OriginLocation.ParentId)
+                        .Where(l => l.Parent != null && l.ParentId != DocumentModel.OriginLocation.ParentId)
                         .GroupBy(l => l.Parent.Id)
                         .ToDictionary(g => g.First().Parent!, g => g.ToList());
 
