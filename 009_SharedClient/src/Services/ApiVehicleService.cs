@@ -105,14 +105,17 @@ namespace Shared.Client.Services
         }
 
         /// <summary>
-        /// The deleted event is raised whatever the hub returns, even when result is false.
+        /// The deleted event is raised only when the hub reports that the vehicle was deleted.
         /// </summary>
         public async Task<bool> DeleteAsync(Vehicle vehicle)
         {
             var result = await _apiClient.Hub.Vehicle_DeleteAsync(vehicle);
 
             // The cast throws when vehicle.Id is null, but only after the hub delete has run.
-            await _entityEventStore.Raise(new EntityDeletedEvent<Vehicle, Guid>((Guid)vehicle.Id));
+            if (result)
+            {
+                await _entityEventStore.Raise(new EntityDeletedEvent<Vehicle, Guid>((Guid)vehicle.Id));
+            }
 
             return result;
         }
