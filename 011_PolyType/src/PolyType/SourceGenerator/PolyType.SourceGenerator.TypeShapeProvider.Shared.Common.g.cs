@@ -91,7 +91,15 @@ namespace PolyType.SourceGenerator
                 DeclaringType = (IObjectTypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>>)PaginatedResult_PackSpec,
                 ParametersFactory = __CreateConstructorParameters_PaginatedResult_PackSpec,
                 ArgumentStateConstructor = static () => new(default, 5, 1),
-                ParameterizedConstructor = static (ref state) => new global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>() { Items = state.Arguments.Item1, TotalItems = state.Arguments.Item2, PageSize = state.Arguments.Item3, TotalPages = state.Arguments.Item4, CurrentPage = state.Arguments.Item5 },
+                ParameterizedConstructor = static (ref state) =>
+                {
+                    var obj = new global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>() { Items = state.Arguments.Item1 };
+                    if (state.IsArgumentSet(1)) __SetAccessor_PaginatedResult_PackSpec_TotalItems(obj, state.Arguments.Item2);
+                    if (state.IsArgumentSet(2)) __SetAccessor_PaginatedResult_PackSpec_PageSize(obj, state.Arguments.Item3);
+                    if (state.IsArgumentSet(3)) __SetAccessor_PaginatedResult_PackSpec_TotalPages(obj, state.Arguments.Item4);
+                    if (state.IsArgumentSet(4)) __SetAccessor_PaginatedResult_PackSpec_CurrentPage(obj, state.Arguments.Item5);
+                    return obj;
+                },
                 MethodBaseFactory = static () => typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, null),
                 IsPublic = true,
             };
