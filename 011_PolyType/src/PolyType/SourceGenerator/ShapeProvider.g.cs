@@ -68,10 +68,10 @@ namespace PolyType.SourceGenerator
         {
             var shape = new global::PolyType.SourceGenModel.SourceGenObjectTypeShape<global::Shared.Common.Entities.BOMLine>
             {
+                Provider = this,
                 PropertiesFactory =  __CreateProperties_BOMLine,
                 ConstructorFactory =  __CreateConstructor_BOMLine,
             };
-            shape.Provider = this;
             return shape;
         }
         private global::PolyType.Abstractions.IPropertyShape[] __CreateProperties_BOMLine() => [
