@@ -112,7 +112,16 @@ namespace PolyType.SourceGenerator
                 DeclaringType = OrderCriterion_Employee,
                 ParametersFactory = __CreateConstructorParameters_OrderCriterion_Employee,
                 ArgumentStateConstructor = static () => new SmallArgumentState<(global::System.Linq.Expressions.Expression<global::System.Func<global::Shared.Common.Entities.Employee, object?>> selector, global::Shared.Common.ValueObjects.SortDirection Direction, global::System.Linq.Expressions.Expression<global::System.Func<global::Shared.Common.Entities.Employee, object?>>? KeySelector)>(default, 3, 3),
-                ParameterizedConstructor = static (ref __state) => new global::Shared.Common.ValueObjects.OrderCriterion<global::Shared.Common.Entities.Employee>(__state.Value.selector!, __state.Value.Direction!),
+                ParameterizedConstructor = static (ref __state) =>
+                {
+                    var obj = new global::Shared.Common.ValueObjects.OrderCriterion<global::Shared.Common.Entities.Employee>(__state.Value.selector!, __state.Value.Direction!);
+                    if (__state.IsArgumentSet(2))
+                    {
+                        obj.KeySelector = __state.Value.KeySelector!;
+                    }
+
+                    return obj;
+                },
                 MethodBaseFactory = static () => typeof(global::Shared.Common.ValueObjects.OrderCriterion<global::Shared.Common.Entities.Employee>).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, [typeof(global::System.Linq.Expressions.Expression<global::System.Func<global::Shared.Common.Entities.Employee, object?>>), typeof(global::Shared.Common.ValueObjects.SortDirection)], null),
                 IsPublic = true,
             };
