@@ -53,7 +53,7 @@ namespace PolyType.SourceGenerator
                 new global::PolyType.SourceGenModel.SourceGenParameterShape<global::PolyType.SourceGenModel.SmallArgumentState<(global::System.Guid id, global::System.Guid terminalId, global::System.TimeSpan ttl)>, global::System.Guid>
                 {
                     Position = 0,
-                    Name = "id",
+                    Name = "documentId",
                     ParameterType = Guid,
                     Kind = global::PolyType.Abstractions.ParameterKind.MethodParameter,
                     IsRequired = true,
