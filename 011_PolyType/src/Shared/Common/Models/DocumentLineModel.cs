@@ -61,8 +61,8 @@ namespace Shared.Common.Models
         }
 
         /// <summary>
-        /// Sums allocation quantities as stored, without converting between each allocation's
-        /// UOMFactor and this line's.
+        /// Sums allocation quantities, converting each from the allocation's UOMFactor to this
+        /// line's.
         /// </summary>
         public decimal GetAllocatedQuantity()
         {
@@ -70,7 +70,9 @@ namespace Shared.Common.Models
             {
                 Console.WriteLine($"Allocation: dla.Quantity={dla.Quantity}, dla.UOMFactor={dla.UOMFactor}, UOMFactor={UOMFactor}");
             }
-            return DocumentLineAllocations.Sum(adq => adq.Quantity);
+            return DocumentLineAllocations.Sum(adq => adq.UOMFactor == UOMFactor
+                ? adq.Quantity
+                : adq.Quantity * adq.UOMFactor / UOMFactor);
         }
     }
 }
