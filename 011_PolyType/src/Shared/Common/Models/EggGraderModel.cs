@@ -30,6 +30,19 @@ namespace Shared.Common.Models
                 _entity.EggGraderProducts = [];
             }
 
+            if (e.Action == NotifyCollectionChangedAction.Reset)
+            {
+                _entity.EggGraderProducts.Clear();
+
+                if (sender is IEnumerable items)
+                {
+                    foreach (EggGraderProduct egp in items)
+                    {
+                        _entity.EggGraderProducts.Add(egp);
+                    }
+                }
+            }
+
             if (e.NewItems is not null)
             {
                 foreach (EggGraderProduct egp in e.NewItems)
