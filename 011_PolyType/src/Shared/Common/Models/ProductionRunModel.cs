@@ -172,6 +172,11 @@ public partial class ProductionRunModel : BaseEntityModel<ProductionRun, Product
             }
         }
 
+        if (commonIds.Count == 0)
+        {
+            return null;
+        }
+
         if (commonIds.Count == 1)
         {
             var commonId = commonIds.Single();
