@@ -11,13 +11,12 @@ public class DBUserRepository : DBBaseEntityRepository<User>, IUserRepository
 {
     public DBUserRepository(AppDbContext appDbContext) : base(appDbContext)
     {
-        // PinCode is among the search fields, so searching by a PIN finds its user.
+        // PinCode is not among the search fields, so a PIN cannot be found by searching.
         SearchFields =
         [
             c => c.Username,
             c => c.Name,
-            c => c.Email,
-            c => c.PinCode
+            c => c.Email
         ];
 
         DefaultOrder =
