@@ -61,7 +61,7 @@ public partial class DBProductService : DBBaseEntityService<Product>, IProductSe
 
     public async Task<PaginatedResult<Product>?> GetPaginatedAsync(int pageNumber, int pageSize, string? search = null, ProductFilter? filter = null, params string[]? includes)
     {
-        int totalItems = await _repository.GetCountAsync(search);
+        int totalItems = await _productRepository.GetCountAsync(search, filter);
         // Rounds up so a partial page still counts. For example, 45 items with a page size of 20
         // gives 2.25, which becomes 3 pages. A pageSize of zero throws here because decimal
         // division by zero is not allowed.
