@@ -394,7 +394,14 @@ namespace Backoffice.UI.ViewModels
         /// </summary>
         async partial void OnSelectedReportTypeChanged(ReportType oldValue, ReportType newValue)
         {
-            await RefreshReportFiles();
+            try
+            {
+                await RefreshReportFiles();
+            }
+            catch (Exception ex)
+            {
+                _messageDialogService.Show("Erro ao carregar Relatórios: " + ex.Message);
+            }
         }
     }
 }
