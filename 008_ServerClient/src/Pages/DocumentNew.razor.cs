@@ -252,9 +252,10 @@ namespace Server.Client.Pages
 
                 Console.WriteLine($@"OnOriginLocationChanged - Document.OriginLocation: {DocumentModel.OriginLocation?.Name}");
 
-                // Cleared first so a stale destination list from the previous origin never stays
-                // on screen, including when the origin is cleared.
+                // Cleared first so a stale destination list, or a destination chosen for the previous
+                // origin, never stays on screen, including when the origin is cleared.
                 DestinationLocations = new();
+                DocumentModel.DestinationLocation = null;
 
                 if (DocumentModel.OriginLocation == null)
                 {
