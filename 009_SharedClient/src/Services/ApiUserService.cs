@@ -128,7 +128,7 @@ namespace Shared.Client.Services
         }
 
         /// <summary>
-        /// The event is raised whatever the hub returns, even when result is false.
+        /// The event is raised only when the hub reports that the user was deleted.
         /// </summary>
         public async Task<bool> DeleteAsync(User user)
         {
@@ -136,7 +136,8 @@ namespace Shared.Client.Services
 
             // The cast throws when user.Id is null, but only after the hub delete call has already
             // run.
-            _entityEventStore.Raise(new EntityDeletedEvent<User, Guid>((Guid)user.Id));
+            if (result)
+                _entityEventStore.Raise(new EntityDeletedEvent<User, Guid>((Guid)user.Id));
 
             return result;
         }

@@ -27,14 +27,15 @@ namespace Shared.Client.Services
         }
 
         /// <summary>
-        /// Deletes the entity and raises the deleted event, whatever the hub returns.
+        /// Deletes the entity and raises the deleted event when the hub reports it deleted.
         /// </summary>
         public static async Task<bool> DeleteAndRaiseAsync<T>(this IEntityEventStore store, T entity, Func<T, Task<bool>> delete)
             where T : BaseDbEntity
         {
             var result = await delete(entity);
 
-            await store.Raise(new EntityDeletedEvent<T, Guid>(entity.Id!.Value));
+            if (result)
+                await store.Raise(new EntityDeletedEvent<T, Guid>(entity.Id!.Value));
 
             return result;
         }
