@@ -56,6 +56,7 @@ public class DBSyncManagerTests(ServerFixture server) : IClassFixture<ServerFixt
         var vehicle = new Vehicle { LicensePlate = "CC-11-DD", Model = "Carrinha" };
         vehicle.Id = await admin.Hub.Vehicle_AddAsync(vehicle);
         var eggSizeId = await admin.Hub.EggSize_SaveAsync(new EggSize { Code = Guid.NewGuid().ToString("N")[..6], Name = "XL", MinWeight = 73 });
+        var lot = await OnServer((ILotRepository r) => r.AddAsync(new Lot { Code = Guid.NewGuid().ToString("N")[..8], SeriesId = data.SeriesId }));
 
         await using var terminal = await BarnEntryTerminal.StartAsync(server.Port, data.TerminalId);
         await terminal.SyncManager.SyncAll();
@@ -69,8 +70,13 @@ public class DBSyncManagerTests(ServerFixture server) : IClassFixture<ServerFixt
             await r.DeleteAsync((await r.FindByIdAsync(eggSizeId))!);
             return true;
         });
+        // A lot of this terminal's series deleted on the terminal.
+        var localLots = terminal.Get<ILotRepository>();
+        await localLots.DeleteAsync((await localLots.FindByIdAsync(lot.Id!.Value))!);
         await terminal.SyncManager.SyncAll();
 
+        Assert.True((await OnServer((ILotRepository r) => r.FindByIdAsync(lot.Id.Value)))!.IsDeleted);
+        Assert.True((await localLots.FindByIdAsync(lot.Id.Value))!.IsDeleted);
         Assert.Equal("Camião", (await terminal.Get<IVehicleRepository>().FindByIdAsync(vehicle.Id!.Value))!.Model);
         Assert.True((await terminal.Get<IEggSizeRepository>().FindByIdAsync(eggSizeId))!.IsDeleted);
     }
