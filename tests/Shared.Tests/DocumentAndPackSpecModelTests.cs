@@ -68,6 +68,12 @@ public class DocumentAndPackSpecModelTests
 
         Assert.Equal(7, line.GetEntity().Quantity);
         Assert.Equal(2, line.GetEntity().DocumentLineAllocations.Count);
+
+        // Allocations count in the line's unit: 2 boxes of 12 and 24 units make 4 boxes.
+        var boxes = new DocumentLineModel(new DocumentLine { UOMFactor = 12 });
+        boxes.DocumentLineAllocations.Add(new DocumentLineAllocationModel(new DocumentLineAllocation { Quantity = 2, UOMFactor = 12 }));
+        boxes.DocumentLineAllocations.Add(new DocumentLineAllocationModel(new DocumentLineAllocation { Quantity = 24, UOMFactor = 1 }));
+        Assert.Equal(4, boxes.GetAllocatedQuantity());
     }
 
     [Fact]
