@@ -167,6 +167,9 @@ public class ProductServiceTests : IDisposable
         var lastPage = (await service.GetPaginatedAsync(-1, 2))!;
         Assert.Equal((2, 2, 3), (lastPage.CurrentPage, lastPage.TotalPages, lastPage.TotalItems));
         Assert.Equal(["Ovo sujo solo"], lastPage.Items.Select(p => p.Name));
+        // The totals count only the products that the filter lets through.
+        var finished = (await service.GetPaginatedAsync(1, 2, null, new ProductFilter { ProductTypeIds = [_finished.Id!.Value] }))!;
+        Assert.Equal((1, 2), (finished.TotalPages, finished.TotalItems));
     }
 
     public void Dispose() => _db.Dispose();
