@@ -79,6 +79,12 @@ public class DocumentDetailTests(ScanTerminalFixture server)
         dialogs.WaitForAssertion(() => Assert.NotEmpty(header.DestinationLocations), Wait);
         Assert.Equal(server.WarehouseA.Id, Assert.Single(header.DestinationLocations.Values.SelectMany(l => l)).Id);
         Assert.Equal(["Armazém B", "Armazém A"], dialogs.FindAll("input.mud-select-input").Select(i => i.GetAttribute("value")));
+
+        // A new origin drops the destination chosen for the old one, which may now be the origin itself.
+        var origin = dialogs.FindComponents<MudSelect<Location>>()[0].Instance;
+        await dialogs.InvokeAsync(() => origin.ValueChanged.InvokeAsync(server.WarehouseA));
+        dialogs.WaitForAssertion(() => Assert.Equal(server.WarehouseB.Id, Assert.Single(header.DestinationLocations.Values.SelectMany(l => l)).Id), Wait);
+        Assert.Null(header.DocumentModel.DestinationLocation);
     }
 
     [Fact]
