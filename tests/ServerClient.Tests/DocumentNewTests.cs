@@ -137,7 +137,7 @@ public class DocumentNewTests(ScanTerminalFixture server)
     }
 
     [Fact]
-    public async Task A_terminal_without_series_goes_back_to_the_document_list()
+    public async Task A_terminal_without_series_or_an_unknown_type_goes_back_to_the_document_list()
     {
         await using var session = server.CreateSession();
         await server.ConnectAsync(session, server.Handheld.Id);
@@ -148,5 +148,12 @@ public class DocumentNewTests(ScanTerminalFixture server)
         Assert.EndsWith("/scan-terminal/Documents/MS", navigation.Uri);
         Assert.Contains(session.Context.Services.GetRequiredService<ISnackbar>().ShownSnackbars,
             s => s.Message == "Erro interno: Serie não definida");
+
+        // A type code that no document type has also goes back, once the types are read.
+        await using var other = server.CreateSession();
+        await server.ConnectAsync(other, server.Handheld.Id);
+        var cut = Render(other, "XX", new Terminal { Id = server.Handheld.Id, Series = server.Series });
+        navigation = other.Context.Services.GetRequiredService<NavigationManager>();
+        cut.WaitForAssertion(() => Assert.EndsWith("/scan-terminal/Documents/XX", navigation.Uri), TimeSpan.FromSeconds(10));
     }
 }
