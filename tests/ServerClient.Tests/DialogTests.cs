@@ -12,7 +12,7 @@ using Xunit;
 namespace ServerClient.Tests;
 
 /// <summary>
-/// J3–J5: the header, line allocation and stock level dialogs, shown through MudBlazor's dialog service with the
+/// The header, line allocation and stock level dialogs, shown through MudBlazor's dialog service with the
 /// Server's services.
 /// </summary>
 [Collection(ScanTerminalCollection.Name)]

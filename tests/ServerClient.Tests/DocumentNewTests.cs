@@ -11,7 +11,7 @@ using Xunit;
 namespace ServerClient.Tests;
 
 /// <summary>
-/// J2: a new stock movement document header is made on the page /Documents/{code}/new and saved through the Server.
+/// A new stock movement document header is made on the page /Documents/{code}/new and saved through the Server.
 /// </summary>
 [Collection(ScanTerminalCollection.Name)]
 public class DocumentNewTests(ScanTerminalFixture server)

@@ -8,7 +8,7 @@ using Xunit;
 namespace ServerClient.Tests;
 
 /// <summary>
-/// J1: the terminal shell connects to the page's own Server and loads the terminal the device stored.
+/// The terminal shell connects to the page's own Server and loads the terminal the device stored.
 /// </summary>
 [Collection(ScanTerminalCollection.Name)]
 public class MainLayoutTests(ScanTerminalFixture server)

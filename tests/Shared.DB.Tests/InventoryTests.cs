@@ -6,7 +6,7 @@ using Shared.DB.Repositories;
 namespace Shared.DB.Tests;
 
 /// <summary>
-/// J4: stock levels, history and balance built from the allocations of documents. 10 boxes of 12 are
+/// Stock levels, history and balance built from the allocations of documents. 10 boxes of 12 are
 /// received into A; 2 boxes go from A to B on a transfer still "in_transit"; 5 boxes are on order.
 /// </summary>
 public class InventoryTests : IDisposable

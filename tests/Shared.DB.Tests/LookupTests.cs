@@ -4,7 +4,7 @@ using Shared.DB.Repositories;
 namespace Shared.DB.Tests;
 
 /// <summary>
-/// J3: the lookups that single repositories add to the base.
+/// The lookups that single repositories add to the base.
 /// </summary>
 public class LookupTests : IDisposable
 {

@@ -6,7 +6,7 @@ using Shared.Events.Services;
 namespace Shared.DB.Tests;
 
 /// <summary>
-/// J5/J8: the pack spec lookups and the packaging materials a quantity of eggs needs. The spec packs 12
+/// The pack spec lookups and the packaging materials a quantity of eggs needs. The spec packs 12
 /// eggs per carton (level 1), one label per carton with a sheet between every 10 cartons (level 2) and
 /// one pallet on top (level 3).
 /// </summary>

@@ -9,7 +9,7 @@ using Shared.Events.Services;
 namespace Shared.DB.Tests;
 
 /// <summary>
-/// J6/J7: the product catalogue reads and the save of a product with its child collections.
+/// The product catalogue reads and the save of a product with its child collections.
 /// </summary>
 public class ProductServiceTests : IDisposable
 {

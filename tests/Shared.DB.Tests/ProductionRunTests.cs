@@ -9,7 +9,7 @@ using Shared.Util;
 namespace Shared.DB.Tests;
 
 /// <summary>
-/// J9: production runs on an egg grader through DBProductionRunService, on SQLite (see
+/// Production runs on an egg grader through DBProductionRunService, on SQLite (see
 /// <see cref="ProductionRunSetup"/> for the grader, stock and products).
 /// </summary>
 public class ProductionRunTests : IDisposable

@@ -6,7 +6,7 @@ using Shared.DB.Repositories;
 namespace Shared.DB.Tests;
 
 /// <summary>
-/// J1/J2: the base repository (search, order, paging, soft delete, sync) and the filters of the
+/// The base repository (search, order, paging, soft delete, sync) and the filters of the
 /// repositories that have them.
 /// </summary>
 public class RepositoryTests : IDisposable

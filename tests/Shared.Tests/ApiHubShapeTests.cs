@@ -6,7 +6,7 @@ using Xunit;
 namespace Shared.Tests;
 
 /// <summary>
-/// J9 the generated type shape of the client/server contract lists every method of IApiHub.
+/// The generated type shape of the client/server contract lists every method of IApiHub.
 /// </summary>
 public class ApiHubShapeTests
 {

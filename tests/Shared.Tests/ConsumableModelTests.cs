@@ -7,7 +7,7 @@ using Xunit;
 namespace Shared.Tests;
 
 /// <summary>
-/// J8 fill level of a grader consumable slot.
+/// Fill level of a grader consumable slot.
 /// </summary>
 public class ConsumableModelTests
 {

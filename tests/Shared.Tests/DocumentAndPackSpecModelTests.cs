@@ -6,7 +6,7 @@ using Xunit;
 namespace Shared.Tests;
 
 /// <summary>
-/// J6 unit choices of document lines and allocations, J7 pack spec level numbering.
+/// Unit choices of document lines and allocations, pack spec level numbering.
 /// </summary>
 public class DocumentAndPackSpecModelTests
 {

@@ -7,7 +7,7 @@ using Xunit;
 namespace Shared.Tests;
 
 /// <summary>
-/// J10 entity change events through the in-process event store.
+/// Entity change events through the in-process event store.
 /// </summary>
 public class EntityEventStoreTests
 {

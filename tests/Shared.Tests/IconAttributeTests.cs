@@ -5,7 +5,7 @@ using Xunit;
 namespace Shared.Tests;
 
 /// <summary>
-/// J13 glyph lookup of an icon enum member.
+/// Glyph lookup of an icon enum member.
 /// </summary>
 public class IconAttributeTests
 {

@@ -5,7 +5,7 @@ using Xunit;
 namespace Shared.Tests;
 
 /// <summary>
-/// J2 lane/track mapping, J3 supply for a product, J5 models kept in step with their entities.
+/// Lane/track mapping, supply for a product, models kept in step with their entities.
 /// </summary>
 public class ProductionModelTests
 {
