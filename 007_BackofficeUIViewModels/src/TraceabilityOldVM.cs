@@ -246,10 +246,10 @@ public partial class TraceabilityOldVM : ObservableObject
 		return Walk(roots);
 	}
 
-	private Task<TraceabilityLot> SomethingBackwardRecursive(StockMovement movement, CancellationToken ct)
-		=> SomethingBackwardRecursive(movement, ct, new System.Collections.Generic.HashSet<string>());
+	private Task<TraceabilityLot> TraceBackwardRecursive(StockMovement movement, CancellationToken ct)
+		=> TraceBackwardRecursive(movement, ct, new System.Collections.Generic.HashSet<string>());
 
-	private async Task<TraceabilityLot> SomethingBackwardRecursive(StockMovement movement, CancellationToken ct, System.Collections.Generic.HashSet<string> visited)
+	private async Task<TraceabilityLot> TraceBackwardRecursive(StockMovement movement, CancellationToken ct, System.Collections.Generic.HashSet<string> visited)
 	{
 		ct.ThrowIfCancellationRequested();
 
@@ -301,7 +301,7 @@ public partial class TraceabilityOldVM : ObservableObject
 			foreach (var consumptionMovement in consumptionMovements)
 			{
 				ct.ThrowIfCancellationRequested();
-				node.Children.Add(await SomethingBackwardRecursive(consumptionMovement, ct, visited).ConfigureAwait(false));
+				node.Children.Add(await TraceBackwardRecursive(consumptionMovement, ct, visited).ConfigureAwait(false));
 			}
 		}
 		else if (movement.FromLocation is not null)
@@ -322,7 +322,7 @@ public partial class TraceabilityOldVM : ObservableObject
 			foreach (var order in orders)
 			{
 				ct.ThrowIfCancellationRequested();
-				node.Children.Add(await SomethingBackwardRecursive(order, ct, visited).ConfigureAwait(false));
+				node.Children.Add(await TraceBackwardRecursive(order, ct, visited).ConfigureAwait(false));
 			}
 		}
 
@@ -369,7 +369,7 @@ public partial class TraceabilityOldVM : ObservableObject
 					foreach (var movement in directMovements)
 					{
 						ct.ThrowIfCancellationRequested();
-						RTL.Children.Add(await SomethingBackwardRecursive(movement, ct).ConfigureAwait(false));
+						RTL.Children.Add(await TraceBackwardRecursive(movement, ct).ConfigureAwait(false));
 					}
 				}
 				// Elimina grupos sem filhos
@@ -430,7 +430,7 @@ public partial class TraceabilityOldVM : ObservableObject
 					foreach (var movement in directMovements)
 					{
 						ct.ThrowIfCancellationRequested();
-						RTL.Children.Add(await SomethingForwardRecursive(movement, ct, visited).ConfigureAwait(false));
+						RTL.Children.Add(await TraceForwardRecursive(movement, ct, visited).ConfigureAwait(false));
 					}
 				}
 				if (RTL.Children.Count > 0)
@@ -440,7 +440,7 @@ public partial class TraceabilityOldVM : ObservableObject
 		return result;
 	}
 
-	private async Task<TraceabilityLot> SomethingForwardRecursive(StockMovement movement, CancellationToken ct, System.Collections.Generic.HashSet<string> visited)
+	private async Task<TraceabilityLot> TraceForwardRecursive(StockMovement movement, CancellationToken ct, System.Collections.Generic.HashSet<string> visited)
 	{
 		ct.ThrowIfCancellationRequested();
 		var node = new TraceabilityLot
@@ -483,7 +483,7 @@ public partial class TraceabilityOldVM : ObservableObject
 			foreach (var outputMovement in outputMovements)
 			{
 				ct.ThrowIfCancellationRequested();
-				node.Children.Add(await SomethingForwardRecursive(outputMovement, ct, visited).ConfigureAwait(false));
+				node.Children.Add(await TraceForwardRecursive(outputMovement, ct, visited).ConfigureAwait(false));
 			}
 
 			return node;
@@ -514,7 +514,7 @@ public partial class TraceabilityOldVM : ObservableObject
 		foreach (var childMovement in queryResultFiltered)
 		{
 			ct.ThrowIfCancellationRequested();
-			node.Children.Add(await SomethingForwardRecursive(childMovement, ct, visited).ConfigureAwait(false));
+			node.Children.Add(await TraceForwardRecursive(childMovement, ct, visited).ConfigureAwait(false));
 		}
 
 		return node;

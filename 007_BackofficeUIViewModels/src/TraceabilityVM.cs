@@ -475,7 +475,7 @@ namespace Backoffice.UI.ViewModels
                 foreach (var movement in inputsList)
                 {
                     ct.ThrowIfCancellationRequested();
-                    root.Children.Add(await SomethingBackwardRecursive(movement, ct, visited).ConfigureAwait(false));
+                    root.Children.Add(await TraceBackwardRecursive(movement, ct, visited).ConfigureAwait(false));
                 }
 
                 // A root is kept only when it has at least one traced child. Start lots with no
@@ -526,7 +526,7 @@ namespace Backoffice.UI.ViewModels
                 foreach (var movement in outputsList)
                 {
                     ct.ThrowIfCancellationRequested();
-                    root.Children.Add(await SomethingForwardRecursive(movement, ct, visited).ConfigureAwait(false));
+                    root.Children.Add(await TraceForwardRecursive(movement, ct, visited).ConfigureAwait(false));
                 }
 
                 if (root.Children.Count > 0)
@@ -619,7 +619,7 @@ namespace Backoffice.UI.ViewModels
         /// <summary>
         /// Trace recursively backward from the latest movement
         /// </summary>
-        private async Task<TraceabilityLot> SomethingBackwardRecursive(
+        private async Task<TraceabilityLot> TraceBackwardRecursive(
             StockMovement movement,
             CancellationToken ct,
             HashSet<string> visited)
@@ -699,7 +699,7 @@ namespace Backoffice.UI.ViewModels
                 foreach (var prev in lpPrevs)
                 {
                     ct.ThrowIfCancellationRequested();
-                    node.Children.Add(await SomethingBackwardRecursive(prev, ct, visited).ConfigureAwait(false));
+                    node.Children.Add(await TraceBackwardRecursive(prev, ct, visited).ConfigureAwait(false));
                 }
 
                 return node;
@@ -734,7 +734,7 @@ namespace Backoffice.UI.ViewModels
                 foreach (var prev in prevs)
                 {
                     ct.ThrowIfCancellationRequested();
-                    node.Children.Add(await SomethingBackwardRecursive(prev, ct, visited).ConfigureAwait(false));
+                    node.Children.Add(await TraceBackwardRecursive(prev, ct, visited).ConfigureAwait(false));
                 }
             }
 
@@ -744,7 +744,7 @@ namespace Backoffice.UI.ViewModels
         /// <summary>
         /// Trace recursively forward from the first (or last) movement
         /// </summary>
-        private async Task<TraceabilityLot> SomethingForwardRecursive(
+        private async Task<TraceabilityLot> TraceForwardRecursive(
             StockMovement movement,
             CancellationToken ct,
             HashSet<string> visited)
@@ -804,7 +804,7 @@ namespace Backoffice.UI.ViewModels
                 foreach (var next in lpNexts)
                 {
                     ct.ThrowIfCancellationRequested();
-                    node.Children.Add(await SomethingForwardRecursive(next, ct, visited).ConfigureAwait(false));
+                    node.Children.Add(await TraceForwardRecursive(next, ct, visited).ConfigureAwait(false));
                 }
 
                 return node;
@@ -840,7 +840,7 @@ namespace Backoffice.UI.ViewModels
             foreach (var next in nexts)
             {
                 ct.ThrowIfCancellationRequested();
-                node.Children.Add(await SomethingForwardRecursive(next, ct, visited).ConfigureAwait(false));
+                node.Children.Add(await TraceForwardRecursive(next, ct, visited).ConfigureAwait(false));
             }
 
             return node;
