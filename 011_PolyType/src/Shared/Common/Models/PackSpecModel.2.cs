@@ -17,9 +17,9 @@ public partial class PackSpecModel
     {
         packSpec.PackSpecLevels ??= [];
         this.SyncCollection(packSpec.PackSpecLevels, PackSpecLevels, e => new PackSpecLevelModel(e));
-        RefreshStuff();
+        RenumberPackSpecLevels();
 
-        PackSpecLevels.CollectionChanged += (_, _) => RefreshStuff();
+        PackSpecLevels.CollectionChanged += (_, _) => RenumberPackSpecLevels();
     }
 
     public ObservableCollection<PackSpecLevelModel> PackSpecLevels { get; } = [];

@@ -9,7 +9,7 @@ public partial class PackSpecModel : BaseEntityModel<PackSpec, PackSpecModel>
     /// Renumbers levels by OrdinalLevel so LevelNumber runs 1, 2, 3 with no gaps, e.g. ordinals 10,
     /// 20, 40 become 1, 2, 3.
     /// </summary>
-    private void RefreshStuff()
+    private void RenumberPackSpecLevels()
     {
         var specs = PackSpecLevels.OrderBy(psl => psl.OrdinalLevel).ToList();
         PackSpecLevelModel? previousSpec = null;
