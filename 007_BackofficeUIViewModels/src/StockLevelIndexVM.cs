@@ -74,9 +74,7 @@ public partial class StockLevelIndexVM : ObservableObject
 
     protected async Task RefreshLocations()
     {
-        var locations = new List<Location>();
-
-        locations = await _locationService.GetAllAsync(new LocationFilter
+        var locations = await _locationService.GetAllAsync(new LocationFilter
         {
             HasStock = true
 

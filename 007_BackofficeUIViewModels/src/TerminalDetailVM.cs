@@ -377,10 +377,8 @@ namespace Backoffice.UI.ViewModels
         {
             await _uiThreadHelper.RunOnUIThreadAsync(async () =>
             {
-                var reports = new List<ReportFile>();
-
                 // Pallet Label Reports
-                reports = (await _reportFileService.GetByTypeIdAsync("palletlabels")).Where(pr => !pr.IsInternal).ToList();
+                var reports = (await _reportFileService.GetByTypeIdAsync("palletlabels")).Where(pr => !pr.IsInternal).ToList();
                 
                 PalletLabelReports.Clear();
 
@@ -401,10 +399,8 @@ namespace Backoffice.UI.ViewModels
         {
             await _uiThreadHelper.RunOnUIThreadAsync(async () =>
             {
-                var reports = new List<ReportFile>();
-
                 // Document Reports
-                reports = (await _reportFileService.GetByTypeIdAsync("documents")).Where(pr => !pr.IsInternal).ToList();
+                var reports = (await _reportFileService.GetByTypeIdAsync("documents")).Where(pr => !pr.IsInternal).ToList();
 
                 DocumentReports.Clear();
 
