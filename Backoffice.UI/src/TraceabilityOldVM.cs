@@ -277,7 +277,7 @@ public partial class TraceabilityOldVM : ObservableObject
 		// document's inputs into virtual locations, the consumed materials.
 		if (movement.Document.DocumentTypeId == DocumentType.LPId && !movement.Location.IsVirtual)
 		{
-			var ohf = new InventoryFilter
+			var documentFilter = new InventoryFilter
 			{
 				DocumentId = movement.Document.Id,
 				IncludeVirtual = true
@@ -286,9 +286,9 @@ public partial class TraceabilityOldVM : ObservableObject
 			// document.
 			if (movement.Lot?.LotTypeId == LotType.FinishedProductId)
 			{
-				ohf.OutputLotId = movement.Lot?.Id;
+				documentFilter.OutputLotId = movement.Lot?.Id;
 			}
-			var orders = await _inventoryService.GetStockHistoryAsync(ohf).ConfigureAwait(false);
+			var orders = await _inventoryService.GetStockHistoryAsync(documentFilter).ConfigureAwait(false);
 
 			// A document can cover several batches; only movements of this movement's batch are
 			// kept.
@@ -313,9 +313,9 @@ public partial class TraceabilityOldVM : ObservableObject
 				LocationIds = movement.FromLocation?.Id is not null ? [movement.FromLocation.Id.Value] : null,
 				HandlingUnitId = movement.HandlingUnit?.Id
 			};
-			var ohf = await _inventoryService.GetStockHistoryAsync(baseFilter).ConfigureAwait(false);
+			var history = await _inventoryService.GetStockHistoryAsync(baseFilter).ConfigureAwait(false);
 
-			var orders = ohf.Where(cm => cm.Direction == StockMovementDirection.Input)
+			var orders = history.Where(cm => cm.Direction == StockMovementDirection.Input)
 				.Where(cm => cm.CounterpartLocation is null || cm.CounterpartLocation.Id != movement.LocationId)
 				.Where(cm => cm.Date <= movement.Date)
 				.ToList();
@@ -345,7 +345,7 @@ public partial class TraceabilityOldVM : ObservableObject
 			foreach (var (loteCode, items) in lotReportGroupsLot)
 			{
 				ct.ThrowIfCancellationRequested();
-				var RTL = new TraceabilityLot
+				var lotRoot = new TraceabilityLot
 				{
 					Name = loteCode
 				};
@@ -369,12 +369,12 @@ public partial class TraceabilityOldVM : ObservableObject
 					foreach (var movement in directMovements)
 					{
 						ct.ThrowIfCancellationRequested();
-						RTL.Children.Add(await TraceBackwardRecursive(movement, ct).ConfigureAwait(false));
+						lotRoot.Children.Add(await TraceBackwardRecursive(movement, ct).ConfigureAwait(false));
 					}
 				}
 				// Elimina grupos sem filhos
-				if (RTL.Children.Count > 0)
-					result.Add(RTL);
+				if (lotRoot.Children.Count > 0)
+					result.Add(lotRoot);
 			}
 		}
 		return result;
@@ -392,7 +392,7 @@ public partial class TraceabilityOldVM : ObservableObject
 			foreach (var (loteCode, items) in lotReportGroupsLot)
 			{
 				ct.ThrowIfCancellationRequested();
-				var RTL = new TraceabilityLot
+				var lotRoot = new TraceabilityLot
 				{
 					Name = loteCode
 				};
@@ -430,11 +430,11 @@ public partial class TraceabilityOldVM : ObservableObject
 					foreach (var movement in directMovements)
 					{
 						ct.ThrowIfCancellationRequested();
-						RTL.Children.Add(await TraceForwardRecursive(movement, ct, visited).ConfigureAwait(false));
+						lotRoot.Children.Add(await TraceForwardRecursive(movement, ct, visited).ConfigureAwait(false));
 					}
 				}
-				if (RTL.Children.Count > 0)
-					result.Add(RTL);
+				if (lotRoot.Children.Count > 0)
+					result.Add(lotRoot);
 			}
 		}
 		return result;
@@ -467,12 +467,12 @@ public partial class TraceabilityOldVM : ObservableObject
 		// to that document's inputs into physical locations, its produced goods.
 		if (movement.Document.DocumentTypeId == DocumentType.LPId && movement.ToLocation?.IsVirtual == true)
 		{
-			var ohf = new InventoryFilter
+			var documentFilter = new InventoryFilter
 			{
 				DocumentId = movement.Document.Id,
 				IncludeVirtual = true
 			};
-			var orders = await _inventoryService.GetStockHistoryAsync(ohf).ConfigureAwait(false);
+			var orders = await _inventoryService.GetStockHistoryAsync(documentFilter).ConfigureAwait(false);
 
 			if (movement.ProductionBatch is not null)
 			{
