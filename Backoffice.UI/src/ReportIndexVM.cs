@@ -116,7 +116,7 @@ namespace Backoffice.UI.ViewModels
             {
                 // The id is read before Clear because clearing the bound list can reset the
                 // selection to null, which would lose the user's current template.
-                var selectedReporFileId = SelectedReportFile?.Id;
+                var selectedReportFileId = SelectedReportFile?.Id;
                 ReportFiles.Clear();
 
                 // The selection can change while the fetch above is awaited, so it is checked
@@ -138,8 +138,8 @@ namespace Backoffice.UI.ViewModels
 
                 // The previous template is reselected by id if it is still listed; otherwise the
                 // first item is selected, or null when the list is empty.
-                SelectedReportFile = selectedReporFileId != null
-                                     ? ReportFiles.FirstOrDefault(r => r.Id == selectedReporFileId) ??
+                SelectedReportFile = selectedReportFileId != null
+                                     ? ReportFiles.FirstOrDefault(r => r.Id == selectedReportFileId) ??
                                        ReportFiles.FirstOrDefault()
                                      : ReportFiles.FirstOrDefault();
             });
