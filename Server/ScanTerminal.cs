@@ -12,7 +12,7 @@ using Shared.Services;
 namespace Server;
 
 /// <summary>
-/// The handheld scan terminal UI (008 Server.Client): its Blazor components run in interactive server mode under
+/// The handheld scan terminal UI (Server.Client): its Blazor components run in interactive server mode under
 /// <see cref="PathBase"/>, each browser tab (circuit) with its own <see cref="IApiClient"/> connected to this
 /// Server's API on the page's host and port.
 /// </summary>

@@ -34,12 +34,12 @@ public static class ServerApp
         // The report files, kept as a list in the folder ReportsDirectory names (data/Reports by default).
         builder.Services.AddSingleton<Reporting.Interfaces.IReportFileService>(new Shared.Services.LocalReportFileService(
             Path.GetFullPath(builder.Configuration["ReportsDirectory"] ?? "data/Reports")));
-        // DBProductionRunService takes the replenishment check (011, no interface) by its class.
+        // DBProductionRunService takes the replenishment check (Shared.Common, no interface) by its class.
         builder.Services.AddScoped<Shared.Common.Services.ProductionReplenishmentService>();
 
         builder.Services.AddSingleton<DocumentLeases>();
         builder.Services.AddSingleton<ApiConnections>();
-        // The handheld scan terminal UI (008), served under /scan-terminal.
+        // The handheld scan terminal UI (Server.Client), served under /scan-terminal.
         builder.AddScanTerminal();
 
         var app = builder.Build();

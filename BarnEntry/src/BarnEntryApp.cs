@@ -68,7 +68,7 @@ public static class BarnEntryApp
         services.AddKeyedTransient<ITradeLotService, DBTradeLotService>("DB");
         services.AddTransient<IProductPackagingService, ApiProductPackagingService>();
 
-        // Shared services (001).
+        // Shared services.
         services.AddSingleton(_ => new AppHelperService(ApplicationType.BarnEntry, isInstalled: false));
         services.AddSingleton<IAppHelperService>(sp => sp.GetRequiredService<AppHelperService>());
         services.AddSingleton<VelopackService>();

@@ -1,5 +1,5 @@
 // Stands in for the CloneExtensions NuGet package (not served here): only GetClone<T>(this T), the one member the
-// code calls (008 MainLayout/DocumentNew, 007 view models). The deep copy itself is DeepCloner's (served, MIT):
+// code calls (Server.Client MainLayout/DocumentNew, Backoffice.UI view models). The deep copy itself is DeepCloner's (served, MIT):
 // collections are copied too and reference cycles (Terminal ↔ Series, Document ↔ DocumentLine) are kept.
 using Force.DeepCloner;
 

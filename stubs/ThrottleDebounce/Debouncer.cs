@@ -1,5 +1,5 @@
 // Stands in for the ThrottleDebounce NuGet package (not served here): only Debouncer.Debounce<TResult>(func, wait,
-// leading, trailing) and RateLimitedFunc<TResult>.Invoke(), the members 007 (TraceabilityVM, TraceabilityOldVM) calls.
+// leading, trailing) and RateLimitedFunc<TResult>.Invoke(), the members Backoffice.UI (TraceabilityVM, TraceabilityOldVM) calls.
 namespace ThrottleDebounce;
 
 public static class Debouncer

@@ -5,7 +5,7 @@ using Shared.Common.Models;
 namespace Shared.Interfaces;
 
 /// <summary>
-/// Calls of the Backoffice's client services (the Api…Service classes of Shared.Client behind the 007 view models):
+/// Calls of the Backoffice's client services (the Api…Service classes of Shared.Client behind the Backoffice.UI view models):
 /// lookups, pack specs, units, products, stock and report files.
 /// </summary>
 public partial interface IApiHub

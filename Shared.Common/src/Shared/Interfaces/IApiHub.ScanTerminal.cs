@@ -7,7 +7,7 @@ using Shared.Common.ValueObjects;
 namespace Shared.Interfaces;
 
 /// <summary>
-/// Calls of the client services behind the handheld scan terminal (008 Server.Client): the Api…Service classes of
+/// Calls of the client services behind the handheld scan terminal (Server.Client): the Api…Service classes of
 /// Shared.Client for terminals, suppliers, locations, lots, documents and the Server's version.
 /// </summary>
 public partial interface IApiHub
