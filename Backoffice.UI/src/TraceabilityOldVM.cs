@@ -246,6 +246,12 @@ public partial class TraceabilityOldVM : ObservableObject
 		return Walk(roots);
 	}
 
+	/// <summary>
+	/// The key a movement is known by in a trace's visited set, in both directions.
+	/// </summary>
+	private static string VisitKey(StockMovement movement) =>
+		$"{movement.DocumentId}:{movement.Date:O}:{movement.ProductId}:{movement.Lot?.Id}:{movement.FromLocation?.Id}:{movement.ToLocation?.Id}:{movement.Quantity}:{movement.Direction}";
+
 	private Task<TraceabilityLot> TraceBackwardRecursive(StockMovement movement, CancellationToken ct)
 		=> TraceBackwardRecursive(movement, ct, new System.Collections.Generic.HashSet<string>());
 
@@ -269,7 +275,7 @@ public partial class TraceabilityOldVM : ObservableObject
 		};
 
 		// A movement already expanded in this trace is returned as a childless node.
-		var visitKey = $"{movement.DocumentId}:{movement.Date:O}:{movement.ProductId}:{movement.Lot?.Id}:{movement.FromLocation?.Id}:{movement.ToLocation?.Id}:{movement.Quantity}:{movement.Direction}";
+		var visitKey = VisitKey(movement);
 		if (!visited.Add(visitKey))
 			return node;
 
@@ -456,7 +462,7 @@ public partial class TraceabilityOldVM : ObservableObject
 		};
 
 		// Guard contra ciclos: chave determinística por movimento
-		var visitKey = $"{movement.DocumentId}:{movement.Date:O}:{movement.ProductId}:{movement.Lot?.Id}:{movement.FromLocation?.Id}:{movement.ToLocation?.Id}:{movement.Quantity}:{movement.Direction}";
+		var visitKey = VisitKey(movement);
 		// Movements are deduplicated by this composite key; one already seen is returned as a
 		// childless node, which stops cycles between locations. The set is shared across all
 		// starting movements of one lot item.
