@@ -91,6 +91,21 @@ public class ProductionRunTests : IDisposable
     }
 
     [Fact]
+    public async Task A_waiting_supply_of_other_eggs_on_the_same_track_needs_no_stock_for_a_product_to_start()
+    {
+        var barn = new EggProductionSystem { Id = TestDb.NewId(), Code = 2, Name = "Solo" };
+        var barnEggs = TestDb.Product("Ovo cru A solo", _s.Unit, _s.RawEgg.Id);
+        (barnEggs.EggGradeId, barnEggs.EggProductionSystemId) = (EggGrade.AId, barn.Id);
+        await _s.Db.SeedAsync(barn, barnEggs);
+        var run = await CreateRunAsync(r => r.ProductionRunSupplies!.Add(new ProductionRunSupply
+            { InfeedTypeCode = InfeedTypeCode.Loader, EggProductionSystemId = barn.Id, TracksStr = "1", IsNext = true }));
+
+        await _s.Service().StartProductAsync(run.Id!.Value, run.ProductionRunProducts![0].Id!.Value);
+
+        Assert.Equal("inProgress", (await LoadAsync(run.Id!.Value)).ProductionRunProducts![0].ProductionState!.Code);
+    }
+
+    [Fact]
     public async Task All_products_start_at_once_and_a_new_packaging_waits_while_the_product_runs()
     {
         var run = await CreateRunAsync();

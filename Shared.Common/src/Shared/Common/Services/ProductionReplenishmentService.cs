@@ -78,7 +78,7 @@ public class ProductionReplenishmentService
         // no usable stock get no lines and Stock stays 0.
         var availableStockLevelsByProduct = result.Where(sl => sl.Available > 0).GroupBy(sl => sl.Product.Id!.Value).ToDictionary(g => g.Key, g => g.ToList());
 
-        foreach (var productionRunSupplyModel in productionRunModel.ProductionRunSupplies)
+        foreach (var productionRunSupplyModel in productionRunModel.ActiveProductionRunSupplies)
         {
             // Supplies off the selected zones and accumulator infeeds need no raw eggs from stock.
             if (!productionRunSupplyModel.Tracks.Intersect(zones).Any() || productionRunSupplyModel.InfeedTypeCode == InfeedTypeCode.Accumulator)
