@@ -178,7 +178,15 @@ namespace PolyType.SourceGenerator
                 DeclaringType = (global::PolyType.Abstractions.IObjectTypeShape<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>>)PaginatedResult_EggSize,
                 ParametersFactory = __CreateConstructorParameters_PaginatedResult_EggSize,
                 ArgumentStateConstructor = static () => new PolyType.SourceGenModel.SmallArgumentState<(global::System.Collections.Generic.List<global::Shared.Common.Entities.EggSize>, int, int, int, int)>(default, 5, 1ul),
-                ParameterizedConstructor = static (ref c) => new global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>(__CreateArguments(c.Source)),
+                ParameterizedConstructor = static (ref c) =>
+                {
+                    var obj = new global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>() { Items = c.Arguments.Item1 };
+                    if (c.IsArgumentSet(1)) __SetAccessor_PaginatedResult_EggSize_TotalItems(obj, c.Arguments.Item2);
+                    if (c.IsArgumentSet(2)) __SetAccessor_PaginatedResult_EggSize_PageSize(obj, c.Arguments.Item3);
+                    if (c.IsArgumentSet(3)) __SetAccessor_PaginatedResult_EggSize_TotalPages(obj, c.Arguments.Item4);
+                    if (c.IsArgumentSet(4)) __SetAccessor_PaginatedResult_EggSize_CurrentPage(obj, c.Arguments.Item5);
+                    return obj;
+                },
                 MethodBaseFactory = static () => typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, global::System.Type.EmptyTypes, default),
                 IsPublic = true,
             };
